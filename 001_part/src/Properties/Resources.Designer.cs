@@ -1,0 +1,2 @@
+namespace 针车进销存网络版.Properties {
+}

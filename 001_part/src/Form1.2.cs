@@ -209,7 +209,7 @@ namespace 针车进销存网络版
             // sdate runs before the trial check, so it is called even on a launch that the check
             // then refuses.
             new lei.Class1().sdate();//记录本次启动时间
-            if (new lei.Class1().dateguoqi() == 1)
+            if (new lei.Class1().IsTrialExpired() == 1)
             {
                 MessageBox.Show("试用次数巳到，请购买正式版");
                 Application.Exit();
@@ -253,9 +253,9 @@ namespace 针车进销存网络版
                 Application.Exit();
 
             }
-            // Startup continues without the error box only when version[0] is "试用版". Any other
+            // Startup continues without the error box only when get_version()[0] is "试用版". Any other
             // value shows the box and requests Exit.
-            if (new lei.Class1().version[0].ToString() != "试用版")
+            if (new lei.Class1().get_version()[0].ToString() != "试用版")
             {
                 MessageBox.Show("系统版本错误");
                 Application.Exit();

@@ -3,13 +3,13 @@ using System.Data.SqlClient;
 using System.Data;
 using System.Security.Cryptography;
 using System.Windows.Forms;
-namespace Inventory
+namespace lei
 {
-    public class DbOperations
+    public class db_op
     {
         public static SqlConnection Connection = Conn.conn;
         public SqlCommand command = new SqlCommand();
-        public DbOperations()
+        public db_op()
         {
             
         }

@@ -11,9 +11,9 @@ using System.Management;
 using System.Diagnostics;
 using System.Runtime.InteropServices;
 
-namespace Inventory
+namespace lei
 {
-    public class AppHelper
+    public class Class1
     {
         public static int quanxian = 0;
         public static string y_name = "";

@@ -1,0 +1,131 @@
+namespace 针车进销存网络版 {
+    using System;
+    using System.Collections.Generic;
+    using System.Data;
+    using System.Data.SqlClient;
+    using System.Windows.Forms;
+
+    /// <summary>
+    /// 基本资料窗口共用的维护：把 kucunDataSet 中一张表（与数据库表同名）读进来，
+    /// 界面上的增、改、删用带参数的 SQL 写回；有一行不合规则（如名称为空）时只提示，不写入。
+    /// </summary>
+    public class Weihu {
+        private DataTable table;
+        private BindingSource bs;
+        private string key;
+        private string[] lie;
+        private List<Func<DataRow, string>> guize = new List<Func<DataRow, string>>();
+
+        /// <summary>
+        /// key 是数据库自增的主键列（不写入），lie 是要写回的列；bs 是界面上编辑这张表的
+        /// BindingSource（没有时为 null）。
+        /// </summary>
+        public Weihu(DataTable table, BindingSource bs, string key, params string[] lie) {
+            this.table = table;
+            this.bs = bs;
+            this.key = key;
+            this.lie = lie;
+        }
+
+        /// <summary>
+        /// 该列为空的行不能保存，提示 msg。
+        /// </summary>
+        public Weihu Required(string col, string msg) {
+            return Rule(r => r[col] == DBNull.Value || r[col].ToString().Trim().Equals("") ? msg : null);
+        }
+
+        /// <summary>
+        /// 新增或修改的行要过的规则：返回提示文字则不能保存，返回 null 则通过。
+        /// </summary>
+        public Weihu Rule(Func<DataRow, string> rule) {
+            guize.Add(rule);
+            return this;
+        }
+
+        public void Fill() {
+            Fill(table, "select " + key + "," + string.Join(",", lie) + " from " + table.TableName);
+        }
+
+        public static void Fill(DataTable t, string sql) {
+            using (SqlConnection con = lei.Class1.get_SAconn()) {
+                t.Clear();
+                new SqlDataAdapter(sql, con).Fill(t);
+            }
+        }
+
+        public DataRowView Add() {
+            return (DataRowView)bs.AddNew();
+        }
+
+        public void Delete() {
+            if (bs.Current != null) bs.RemoveCurrent();
+        }
+
+        /// <summary>
+        /// 先检查各表的每一行新增、修改，全部通过后在一个事务里写回，再重新读出。
+        /// </summary>
+        public static bool Save(params Weihu[] ws) {
+            try {
+                foreach (Weihu w in ws) if (w.bs != null) w.bs.EndEdit();
+            } catch (Exception ex) {
+                MessageBox.Show(ex.Message);
+                return false;
+            }
+            foreach (Weihu w in ws) {
+                foreach (DataRow r in w.table.Rows) {
+                    if (r.RowState != DataRowState.Added && r.RowState != DataRowState.Modified) continue;
+                    foreach (Func<DataRow, string> rule in w.guize) {
+                        string msg = rule(r);
+                        if (msg != null) {
+                            MessageBox.Show(msg);
+                            return false;
+                        }
+                    }
+                }
+            }
+            using (SqlConnection con = lei.Class1.get_SAconn()) {
+                con.Open();
+                SqlTransaction tr = con.BeginTransaction();
+                try {
+                    foreach (Weihu w in ws) w.Write(con, tr);
+                    tr.Commit();
+                } catch (Exception ex) {
+                    tr.Rollback();
+                    MessageBox.Show("保存失败：" + ex.Message);
+                    return false;
+                }
+            }
+            foreach (Weihu w in ws) w.Fill();
+            MessageBox.Show("保存成功");
+            return true;
+        }
+
+        private void Write(SqlConnection con, SqlTransaction tr) {
+            string t = table.TableName;
+            string set = "", cols = "", vals = "";
+            foreach (string c in lie) {
+                set += (set.Equals("") ? "" : ",") + c + "=@" + c;
+                cols += (cols.Equals("") ? "" : ",") + c;
+                vals += (vals.Equals("") ? "" : ",") + "@" + c;
+            }
+            foreach (DataRow r in table.Rows) {
+                SqlCommand cmd = new SqlCommand("", con, tr);
+                if (r.RowState == DataRowState.Deleted) {
+                    cmd.CommandText = "delete from " + t + " where " + key + "=@key";
+                    cmd.Parameters.AddWithValue("@key", r[key, DataRowVersion.Original]);
+                } else if (r.RowState == DataRowState.Modified) {
+                    cmd.CommandText = "update " + t + " set " + set + " where " + key + "=@key";
+                    cmd.Parameters.AddWithValue("@key", r[key, DataRowVersion.Original]);
+                } else if (r.RowState == DataRowState.Added) {
+                    cmd.CommandText = "insert into " + t + " (" + cols + ") values (" + vals + ")";
+                } else {
+                    continue;
+                }
+                if (r.RowState != DataRowState.Deleted) {
+                    foreach (string c in lie) cmd.Parameters.AddWithValue("@" + c, r[c]);
+                }
+                cmd.ExecuteNonQuery();
+            }
+        }
+    }
+}

@@ -374,6 +374,7 @@ namespace 针车进销存网络版
                 dizhi = dr11["dizhi"].ToString();
                 lxr = dr11["lxr"].ToString();
             }
+            dr11.Close();
          
         }
         private void toolStripStatusLabel10_Click(object sender, EventArgs e)

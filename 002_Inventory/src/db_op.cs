@@ -159,8 +159,9 @@ namespace lei
                 while (dr1.Read())
                 {
                     i=1;
-                    return i;
+                    break;
                 }
+                dr1.Close();
             }
              return i;
         }
@@ -190,7 +191,7 @@ namespace lei
                 {
                     i=1;
                 }
-                
+                dr1.Close();
             }
             
             return i;
@@ -223,7 +224,7 @@ namespace lei
                 {
                     s = 1;
                 }
-
+                dr1.Close();
             }
 
             return s;

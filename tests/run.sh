@@ -15,4 +15,4 @@ trap 'kill $server 2>/dev/null' EXIT
 sleep 1
 export MONO_IOMAP=all PATH="$PWD/stubs/bin:$PATH"
 cd "$out"
-mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" Tests.dll -parallel none -noappdomain "$@"
+mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" Tests.dll -parallel none "$@"

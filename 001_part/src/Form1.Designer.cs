@@ -255,7 +255,7 @@ namespace 针车进销存网络版 {
             this.toolStripMenuItem1,
             this.退出系统ToolStripMenuItem});
             this.文件ToolStripMenuItem.Name = "文件ToolStripMenuItem";
-            this.文件ToolStripMenuItem.Text = "文件(&F)";
+            this.文件ToolStripMenuItem.Text = "文件";
             // 
             // 操作员设置ToolStripMenuItem
             // 
@@ -290,7 +290,7 @@ namespace 针车进销存网络版 {
             this.记事本ToolStripMenuItem,
             this.电子邮件ToolStripMenuItem});
             this.工具ToolStripMenuItem.Name = "工具ToolStripMenuItem";
-            this.工具ToolStripMenuItem.Text = "工具(&T)";
+            this.工具ToolStripMenuItem.Text = "工具";
             // 
             // 计算器ToolStripMenuItem
             // 
@@ -336,7 +336,7 @@ namespace 针车进销存网络版 {
             this.库存调拔单据查询ToolStripMenuItem,
             this.库存报损报溢查询ToolStripMenuItem});
             this.功能ToolStripMenuItem.Name = "功能ToolStripMenuItem";
-            this.功能ToolStripMenuItem.Text = "单据(&D)";
+            this.功能ToolStripMenuItem.Text = "功能";
             // 
             // 客户报价单ToolStripMenuItem
             // 
@@ -404,7 +404,7 @@ namespace 针车进销存网络版 {
             this.ukToolStripMenuItem,
             this.关于我们ToolStripMenuItem});
             this.帮助ToolStripMenuItem.Name = "帮助ToolStripMenuItem";
-            this.帮助ToolStripMenuItem.Text = "帮助(&H)";
+            this.帮助ToolStripMenuItem.Text = "帮助";
             // 
             // 软件帮助ToolStripMenuItem
             // 

@@ -16,7 +16,6 @@ namespace 针车进销存网络版 {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             public event xjyhRowChangeEventHandler xjyhRowChanging {
                 add {
@@ -27,7 +26,6 @@ namespace 针车进销存网络版 {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             public event xjyhRowChangeEventHandler xjyhRowChanged {
                 add {
@@ -38,7 +36,6 @@ namespace 针车进销存网络版 {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             public event xjyhRowChangeEventHandler xjyhRowDeleting {
                 add {
@@ -49,7 +46,6 @@ namespace 针车进销存网络版 {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             public event xjyhRowChangeEventHandler xjyhRowDeleted {
                 add {
@@ -352,7 +348,6 @@ namespace 针车进销存网络版 {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             public event bfRowChangeEventHandler bfRowChanging {
                 add {
@@ -363,7 +358,6 @@ namespace 针车进销存网络版 {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             public event bfRowChangeEventHandler bfRowChanged {
                 add {
@@ -374,7 +368,6 @@ namespace 针车进销存网络版 {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             public event bfRowChangeEventHandler bfRowDeleting {
                 add {
@@ -385,7 +378,6 @@ namespace 针车进销存网络版 {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             public event bfRowChangeEventHandler bfRowDeleted {
                 add {
@@ -693,7 +685,6 @@ namespace 针车进销存网络版 {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             public event bsdRowChangeEventHandler bsdRowChanging {
                 add {
@@ -704,7 +695,6 @@ namespace 针车进销存网络版 {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             public event bsdRowChangeEventHandler bsdRowChanged {
                 add {
@@ -715,7 +705,6 @@ namespace 针车进销存网络版 {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             public event bsdRowChangeEventHandler bsdRowDeleting {
                 add {
@@ -726,7 +715,6 @@ namespace 针车进销存网络版 {
                 }
             }
             
-            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.Runtime.CompilerServices.CompilerGeneratedAttribute()]
             public event bsdRowChangeEventHandler bsdRowDeleted {
                 add {

@@ -8,7 +8,6 @@ namespace 针车进销存网络版 {
         ///</summary>
         public partial class 加权计算1Row : global::System.Data.DataRow {
 
-			private 加权计算1DataTable table加权计算1;
 
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
 			public string spid {

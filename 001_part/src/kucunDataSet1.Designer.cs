@@ -8,7 +8,6 @@ namespace 针车进销存网络版 {
         /// <summary>
         ///表示 lbDataTable 中一个类型化行的类。
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class lbRow : global::System.Data.DataRow {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]

@@ -65,7 +65,7 @@ namespace 针车进销存网络版 {
                 cmd.Parameters.AddWithValue("@name", name);
                 SqlDataReader dr = cmd.ExecuteReader();
                 bool r = dr.Read();
-                Func<string, int> q = col => r ? Convert.ToInt32(dr[col]) : 0;
+                Func<string, int> q = col => r && dr[col] != DBNull.Value ? Convert.ToInt32(dr[col]) : 0;
                 gsxx = q("gsxx"); khgl = q("khgl"); yggl = q("yggl"); ghsgl = q("ghsgl"); kcgl = q("kcgl");
                 spgl = q("spgl"); jhcx = q("jhcx"); xscx = q("xscx"); kcbd = q("kcbd"); kcbj = q("kcbj");
                 cgth = q("cgth"); cgwlzw = q("cgwlzw"); xskd = q("xskd"); xsth = q("xsth"); kcdb = q("kcdb");

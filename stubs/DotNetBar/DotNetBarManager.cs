@@ -1,16 +1,15 @@
 // Stand-in for the DotNetBar control library, built on WinForms controls: docking. A DockSite
 // is a Panel docked to one edge of the form, a Bar a Panel in it with a caption, showing the
-// PanelDockContainer (a Panel) of its DockContainerItem. DotNetBarManager docks the sites.
+// PanelDockContainer (a Panel) of its DockContainerItem.
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Windows.Forms;
 
 namespace DevComponents.DotNetBar
 {
+    /// <summary>Ties the bars to their form; the dock sites dock themselves.</summary>
     public class DotNetBarManager : Component
     {
-        private DockSite left, right, top, bottom;
-
         public DotNetBarManager(IContainer container)
         {
             container.Add(this);
@@ -18,39 +17,9 @@ namespace DevComponents.DotNetBar
 
         public Form ParentForm { get; set; }
         public eDotNetBarStyle Style { get; set; }
-
-        public DockSite LeftDockSite
-        {
-            get { return left; }
-            set { left = Dock(value, DockStyle.Left); }
-        }
-
-        public DockSite RightDockSite
-        {
-            get { return right; }
-            set { right = Dock(value, DockStyle.Right); }
-        }
-
-        public DockSite TopDockSite
-        {
-            get { return top; }
-            set { top = Dock(value, DockStyle.Top); }
-        }
-
-        public DockSite BottomDockSite
-        {
-            get { return bottom; }
-            set { bottom = Dock(value, DockStyle.Bottom); }
-        }
-
-        private static DockSite Dock(DockSite site, DockStyle edge)
-        {
-            if (site != null) site.Dock = edge;
-            return site;
-        }
     }
 
-    /// <summary>An edge of the form that holds bars; one with no bar takes no room.</summary>
+    /// <summary>An edge of the form that holds bars.</summary>
     public class DockSite : Panel
     {
     }
@@ -73,6 +42,18 @@ namespace DevComponents.DotNetBar
         /// <summary>The dock items; the bar shows each one's control under its caption.</summary>
         public Collection<DockContainerItem> Items { get; private set; }
 
+        internal void ShowItem(DockContainerItem item)
+        {
+            caption.Text = item.Text;
+            if (item.Control != null && item.Control.Parent != this)
+            {
+                item.Control.Dock = DockStyle.Fill;
+                Controls.Add(item.Control);
+                // The caption is docked first, so the item's control fills what is left.
+                caption.SendToBack();
+            }
+        }
+
         private class BarItems : Collection<DockContainerItem>
         {
             private readonly Bar bar;
@@ -85,14 +66,8 @@ namespace DevComponents.DotNetBar
             protected override void InsertItem(int index, DockContainerItem item)
             {
                 base.InsertItem(index, item);
-                bar.caption.Text = item.Text;
-                if (item.Control != null)
-                {
-                    item.Control.Dock = DockStyle.Fill;
-                    bar.Controls.Add(item.Control);
-                    // The caption is docked first, so the item's control fills what is left.
-                    bar.caption.SendToBack();
-                }
+                item.Bar = bar;
+                bar.ShowItem(item);
             }
         }
     }
@@ -104,7 +79,21 @@ namespace DevComponents.DotNetBar
     /// <summary>A docked page: its caption text and the control it shows.</summary>
     public class DockContainerItem : Component
     {
-        public string Text { get; set; }
-        public Control Control { get; set; }
+        private string text;
+        private Control control;
+
+        internal Bar Bar { get; set; }
+
+        public string Text
+        {
+            get { return text; }
+            set { text = value; if (Bar != null) Bar.ShowItem(this); }
+        }
+
+        public Control Control
+        {
+            get { return control; }
+            set { control = value; if (Bar != null) Bar.ShowItem(this); }
+        }
     }
 }

@@ -110,8 +110,9 @@ namespace SqlServer
                 case 0xE7: case 0xEF: case 0xA7: case 0xAF: case 0xA5: case 0xAD:
                 {   // NVARCHAR NCHAR VARCHAR CHAR VARBINARY BINARY: max length (0xFFFF = max, PLP), [collation]
                     ushort max = UShort();
-                    Encoding enc = type == 0xE7 || type == 0xEF ? Encoding.Unicode : type == 0xA7 || type == 0xAF ? Collation(Bytes(5)) : null;
-                    if (enc == Encoding.Unicode) Bytes(5);
+                    Encoding enc = null;
+                    if (type == 0xE7 || type == 0xEF) { Bytes(5); enc = Encoding.Unicode; }
+                    else if (type == 0xA7 || type == 0xAF) enc = Collation(Bytes(5));
                     byte[] data;
                     if (max == 0xFFFF) data = Plp();
                     else { int n = UShort(); data = n == 0xFFFF ? null : Bytes(n); }
@@ -120,8 +121,9 @@ namespace SqlServer
                 case 0x63: case 0x23: case 0x22:
                 {   // NTEXT TEXT IMAGE: max length, [collation]; length (-1 = NULL) + data
                     Int();
-                    Encoding enc = type == 0x63 ? Encoding.Unicode : type == 0x23 ? Collation(Bytes(5)) : null;
-                    if (enc == Encoding.Unicode) Bytes(5);
+                    Encoding enc = null;
+                    if (type == 0x63) { Bytes(5); enc = Encoding.Unicode; }
+                    else if (type == 0x23) enc = Collation(Bytes(5));
                     int n = Int();
                     if (n == -1) return DBNull.Value;
                     byte[] data = Bytes(n);

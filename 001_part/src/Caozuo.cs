@@ -42,7 +42,9 @@ namespace 针车进销存网络版 {
         public Caozuo() {
             InitializeComponent();
             userg = new Weihu(kucunDataSet.userg, usergBindingSource, "id", "name", "pass", "bumen", "bianhao", "quan")
-                .Required("name", "操作员名称不能为空");
+                .Required("name", "操作员名称不能为空")
+                // 数据库里 bianhao 可以为空，kucunDataSet 的 userg 不允许。
+                .Select("select id,name,pass,bumen,isnull(bianhao,'') as bianhao,quan from userg");
             List<string> lie = new List<string>(new string[] { "czyid", "bm" });
             lie.AddRange(qx_lie);
             qx = new Weihu(kucunDataSet.qx, null, "id", lie.ToArray());
@@ -96,8 +98,10 @@ namespace 针车进销存网络版 {
         }
 
         private void buttonX1_Click(object sender, EventArgs e) {
-            // Login_ck 把 quan 读成整数，空着的操作员登录不了。
-            userg.Add()["quan"] = 0;
+            // Login_ck 把 quan 读成整数，空着的操作员登录不了；bianhao 不允许为空。
+            DataRowView v = userg.Add();
+            v["quan"] = 0;
+            v["bianhao"] = "";
         }
 
         private void buttonX2_Click(object sender, EventArgs e) {
@@ -106,7 +110,7 @@ namespace 针车进销存网络版 {
 
         private void buttonX3_Click(object sender, EventArgs e) {
             this.Validate();
-            usergBindingSource.EndEdit();
+            if (!userg.EndEdit()) return;
             foreach (DataRow u in kucunDataSet.userg.Rows)
                 if (u.RowState == DataRowState.Added) qx_row(u);
             // 权限行跟着操作员：改名时 czyid 跟着改，删掉的操作员连同权限行一起删。

@@ -14,6 +14,7 @@ namespace 针车进销存网络版 {
         private BindingSource bs;
         private string key;
         private string[] lie;
+        private string sql;
         private List<Func<DataRow, string>> guize = new List<Func<DataRow, string>>();
 
         /// <summary>
@@ -42,8 +43,16 @@ namespace 针车进销存网络版 {
             return this;
         }
 
+        /// <summary>
+        /// 读表用的 SQL，不设时读 key 和 lie 各列。
+        /// </summary>
+        public Weihu Select(string sql) {
+            this.sql = sql;
+            return this;
+        }
+
         public void Fill() {
-            Fill(table, "select " + key + "," + string.Join(",", lie) + " from " + table.TableName);
+            Fill(table, sql != null ? sql : "select " + key + "," + string.Join(",", lie) + " from " + table.TableName);
         }
 
         public static void Fill(DataTable t, string sql) {
@@ -54,7 +63,10 @@ namespace 针车进销存网络版 {
         }
 
         public DataRowView Add() {
-            return (DataRowView)bs.AddNew();
+            DataRowView v = (DataRowView)bs.AddNew();
+            // Mono 的 BindingSource.AddNew 不移到新行，这里移过去，新行成为当前行。
+            bs.Position = bs.IndexOf(v);
+            return v;
         }
 
         public void Delete() {
@@ -62,15 +74,23 @@ namespace 针车进销存网络版 {
         }
 
         /// <summary>
-        /// 先检查各表的每一行新增、修改，全部通过后在一个事务里写回，再重新读出。
+        /// 结束界面上未完的编辑；表的约束（如不允许为空的列）不通过时提示，返回 false。
         /// </summary>
-        public static bool Save(params Weihu[] ws) {
+        public bool EndEdit() {
             try {
-                foreach (Weihu w in ws) if (w.bs != null) w.bs.EndEdit();
+                if (bs != null) bs.EndEdit();
+                return true;
             } catch (Exception ex) {
                 MessageBox.Show(ex.Message);
                 return false;
             }
+        }
+
+        /// <summary>
+        /// 先检查各表的每一行新增、修改，全部通过后在一个事务里写回，再重新读出。
+        /// </summary>
+        public static bool Save(params Weihu[] ws) {
+            foreach (Weihu w in ws) if (!w.EndEdit()) return false;
             foreach (Weihu w in ws) {
                 foreach (DataRow r in w.table.Rows) {
                     if (r.RowState != DataRowState.Added && r.RowState != DataRowState.Modified) continue;

@@ -45,6 +45,9 @@ namespace 针车进销存网络版 {
                 .Required("name", "操作员名称不能为空")
                 // 数据库里 bianhao 可以为空，kucunDataSet 的 userg 不允许。
                 .Select("select id,name,pass,bumen,isnull(bianhao,'') as bianhao,quan from userg");
+            // 新操作员：Login_ck 把 quan 读成整数，空着的登录不了；bianhao 不允许为空。
+            kucunDataSet.userg.quanColumn.DefaultValue = 0;
+            kucunDataSet.userg.bianhaoColumn.DefaultValue = "";
             List<string> lie = new List<string>(new string[] { "czyid", "bm" });
             lie.AddRange(qx_lie);
             qx = new Weihu(kucunDataSet.qx, null, "id", lie.ToArray());
@@ -98,10 +101,7 @@ namespace 针车进销存网络版 {
         }
 
         private void buttonX1_Click(object sender, EventArgs e) {
-            // Login_ck 把 quan 读成整数，空着的操作员登录不了；bianhao 不允许为空。
-            DataRowView v = userg.Add();
-            v["quan"] = 0;
-            v["bianhao"] = "";
+            userg.Add();
         }
 
         private void buttonX2_Click(object sender, EventArgs e) {

@@ -62,11 +62,16 @@ namespace 针车进销存网络版 {
             }
         }
 
-        public DataRowView Add() {
-            DataRowView v = (DataRowView)bs.AddNew();
-            // Mono 的 BindingSource.AddNew 不移到新行，这里移过去，新行成为当前行。
-            bs.Position = bs.IndexOf(v);
-            return v;
+        /// <summary>
+        /// 新增一行（各列为表的默认值）并使它成为当前行。
+        /// </summary>
+        public void Add() {
+            // 直接加进表：Mono 下 BindingSource.AddNew 的未提交新行会在表格里多显示一行，且不移到新行。
+            DataRow r = table.NewRow();
+            table.Rows.Add(r);
+            bs.ResetBindings(false);
+            for (int i = 0; i < bs.Count; i++)
+                if (((DataRowView)bs[i]).Row == r) bs.Position = i;
         }
 
         public void Delete() {

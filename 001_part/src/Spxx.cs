@@ -12,7 +12,7 @@ namespace 针车进销存网络版 {
         private DataGridViewTextBoxColumn tiaomaColumn;
         private DataGridViewTextBoxColumn idColumn;
         private DataGridViewTextBoxColumn spmcColumn;
-        private DataGridViewComboBoxColumn lbidColumn;
+        private DataGridViewTextBoxColumn lbidColumn;
         private DataGridViewTextBoxColumn ggxhColumn;
         private DataGridViewComboBoxColumn dwColumn;
         private DataGridViewTextBoxColumn jjColumn;
@@ -27,6 +27,8 @@ namespace 针车进销存网络版 {
         private DevComponents.DotNetBar.ButtonX buttonX4;
         private BindingSource spxxBindingSource;
         private BindingSource lbBindingSource;
+        private Label label1;
+        private ComboBox comboBox1;
         private BindingSource dwBindingSource;
         private BindingSource shuiBindingSource;
         private kucunDataSet kucunDataSet;
@@ -39,6 +41,7 @@ namespace 针车进销存网络版 {
                 .Required("tiaoma", "商品条码不能为空")
                 .Required("spmc", "商品名称不能为空")
                 .Rule(tiaoma_chongfu);
+            weihu.Choice(dataGridView1, lbidColumn, comboBox1);
         }
 
         private void Spxx_Load(object sender, EventArgs e) {
@@ -76,7 +79,7 @@ namespace 针车进销存网络版 {
         }
 
         private void dataGridView1_DataError(object sender, DataGridViewDataErrorEventArgs e) {
-            // 选项中已没有的值（如已删掉的类别、单位）显示为空，不弹出错误。
+            // 选项中已没有的值（如已删掉的单位、税率）显示为空，不弹出错误。
             e.ThrowException = false;
         }
 
@@ -93,7 +96,7 @@ namespace 针车进销存网络版 {
             this.tiaomaColumn = new DataGridViewTextBoxColumn();
             this.idColumn = new DataGridViewTextBoxColumn();
             this.spmcColumn = new DataGridViewTextBoxColumn();
-            this.lbidColumn = new DataGridViewComboBoxColumn();
+            this.lbidColumn = new DataGridViewTextBoxColumn();
             this.ggxhColumn = new DataGridViewTextBoxColumn();
             this.dwColumn = new DataGridViewComboBoxColumn();
             this.jjColumn = new DataGridViewTextBoxColumn();
@@ -108,6 +111,8 @@ namespace 针车进销存网络版 {
             this.buttonX4 = new DevComponents.DotNetBar.ButtonX();
             this.spxxBindingSource = new BindingSource(this.components);
             this.lbBindingSource = new BindingSource(this.components);
+            this.label1 = new Label();
+            this.comboBox1 = new ComboBox();
             this.dwBindingSource = new BindingSource(this.components);
             this.shuiBindingSource = new BindingSource(this.components);
             this.kucunDataSet = new kucunDataSet();
@@ -143,7 +148,7 @@ namespace 针车进销存网络版 {
             this.dataGridView1.Location = new Point(12, 12);
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.RowTemplate.Height = 23;
-            this.dataGridView1.Size = new Size(1050, 360);
+            this.dataGridView1.Size = new Size(1050, 326);
             this.dataGridView1.TabIndex = 0;
             this.dataGridView1.DataError += new DataGridViewDataErrorEventHandler(this.dataGridView1_DataError);
             // 
@@ -171,11 +176,9 @@ namespace 针车进销存网络版 {
             // lbidColumn
             // 
             this.lbidColumn.DataPropertyName = "lbid";
-            this.lbidColumn.DataSource = this.lbBindingSource;
-            this.lbidColumn.DisplayMember = "s_name";
-            this.lbidColumn.ValueMember = "id";
             this.lbidColumn.HeaderText = "类别";
             this.lbidColumn.Name = "lbidColumn";
+            this.lbidColumn.ReadOnly = true;
             this.lbidColumn.Width = 90;
             // 
             // ggxhColumn
@@ -285,6 +288,27 @@ namespace 针车进销存网络版 {
             this.spxxBindingSource.DataMember = "spxx";
             this.spxxBindingSource.DataSource = this.kucunDataSet;
             // 
+            // label1
+            // 
+            this.label1.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
+            this.label1.AutoSize = true;
+            this.label1.Location = new Point(12, 353);
+            this.label1.Name = "label1";
+            this.label1.Size = new Size(65, 12);
+            this.label1.Text = "商品类别：";
+            // 
+            // comboBox1
+            // 
+            this.comboBox1.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
+            this.comboBox1.DataSource = this.lbBindingSource;
+            this.comboBox1.DisplayMember = "s_name";
+            this.comboBox1.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.comboBox1.Location = new Point(83, 349);
+            this.comboBox1.Name = "comboBox1";
+            this.comboBox1.Size = new Size(140, 20);
+            this.comboBox1.TabIndex = 5;
+            this.comboBox1.ValueMember = "id";
+            // 
             // lbBindingSource
             // 
             this.lbBindingSource.DataMember = "lb";
@@ -311,6 +335,8 @@ namespace 针车进销存网络版 {
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(1074, 422);
             this.Controls.Add(this.dataGridView1);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.comboBox1);
             this.Controls.Add(this.buttonX1);
             this.Controls.Add(this.buttonX2);
             this.Controls.Add(this.buttonX3);
@@ -328,6 +354,7 @@ namespace 针车进销存网络版 {
             ((System.ComponentModel.ISupportInitialize)(this.shuiBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.kucunDataSet)).EndInit();
             this.ResumeLayout(false);
+            this.PerformLayout();
         }
     }
 }

@@ -74,6 +74,32 @@ namespace 针车进销存网络版 {
                 if (((DataRowView)bs[i]).Row == r) bs.Position = i;
         }
 
+        /// <summary>
+        /// 编号列（如类别 lbid）用表格下面的下拉框 cb 选：cb 显示当前行的值，用户选定时写回当前行；
+        /// 表格中列 c 只读，显示 cb 中对应的名称。Mono 的表格下拉列和下拉框的数据绑定都不能
+        /// 可靠地在名称和编号之间转换，所以不用它们。
+        /// </summary>
+        public void Choice(DataGridView g, DataGridViewColumn c, ComboBox cb) {
+            string col = c.DataPropertyName;
+            bs.CurrentChanged += (s, e) => {
+                DataRowView v = bs.Current as DataRowView;
+                cb.SelectedIndex = -1;
+                if (v != null && v[col] != DBNull.Value) cb.SelectedValue = v[col];
+            };
+            cb.SelectionChangeCommitted += (s, e) => {
+                DataRowView v = bs.Current as DataRowView;
+                if (v != null && cb.SelectedValue != null) v[col] = cb.SelectedValue;
+            };
+            g.CellFormatting += (s, e) => {
+                if (e.ColumnIndex != c.Index || e.Value == null || e.Value == DBNull.Value) return;
+                foreach (DataRowView o in cb.Items)
+                    if (o[cb.ValueMember].Equals(e.Value)) {
+                        e.Value = cb.GetItemText(o);
+                        e.FormattingApplied = true;
+                    }
+            };
+        }
+
         public void Delete() {
             if (bs.Current != null) bs.RemoveCurrent();
         }

@@ -11,7 +11,9 @@ namespace 针车进销存网络版 {
         private DataGridView dataGridView1;
         private DataGridViewTextBoxColumn s_nameColumn;
         private DataGridViewTextBoxColumn jmColumn;
-        private DataGridViewComboBoxColumn parentidColumn;
+        private DataGridViewTextBoxColumn parentidColumn;
+        private Label label1;
+        private ComboBox comboBox1;
         private DevComponents.DotNetBar.ButtonX buttonX1;
         private DevComponents.DotNetBar.ButtonX buttonX2;
         private DevComponents.DotNetBar.ButtonX buttonX3;
@@ -28,6 +30,7 @@ namespace 针车进销存网络版 {
             InitializeComponent();
             weihu = new Weihu(kucunDataSet.lb, lbBindingSource, "id", "s_name", "jm", "parentid")
                 .Required("s_name", "类别名称不能为空");
+            weihu.Choice(dataGridView1, parentidColumn, comboBox1);
         }
 
         private void spfl_Load(object sender, EventArgs e) {
@@ -60,11 +63,6 @@ namespace 针车进销存网络版 {
             sjlb.Rows.Add(0, "（顶级）");
         }
 
-        private void dataGridView1_DataError(object sender, DataGridViewDataErrorEventArgs e) {
-            // 选项中已没有的值（如已删掉的类别、单位）显示为空，不弹出错误。
-            e.ThrowException = false;
-        }
-
         protected override void Dispose(bool disposing) {
             if (disposing && components != null) {
                 components.Dispose();
@@ -77,7 +75,9 @@ namespace 针车进销存网络版 {
             this.dataGridView1 = new DataGridView();
             this.s_nameColumn = new DataGridViewTextBoxColumn();
             this.jmColumn = new DataGridViewTextBoxColumn();
-            this.parentidColumn = new DataGridViewComboBoxColumn();
+            this.parentidColumn = new DataGridViewTextBoxColumn();
+            this.label1 = new Label();
+            this.comboBox1 = new ComboBox();
             this.buttonX1 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX2 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX3 = new DevComponents.DotNetBar.ButtonX();
@@ -104,9 +104,8 @@ namespace 针车进销存网络版 {
             this.dataGridView1.Location = new Point(12, 12);
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.RowTemplate.Height = 23;
-            this.dataGridView1.Size = new Size(420, 360);
+            this.dataGridView1.Size = new Size(420, 326);
             this.dataGridView1.TabIndex = 0;
-            this.dataGridView1.DataError += new DataGridViewDataErrorEventHandler(this.dataGridView1_DataError);
             // 
             // s_nameColumn
             // 
@@ -125,12 +124,31 @@ namespace 针车进销存网络版 {
             // parentidColumn
             // 
             this.parentidColumn.DataPropertyName = "parentid";
-            this.parentidColumn.DataSource = this.sjlb;
-            this.parentidColumn.DisplayMember = "s_name";
-            this.parentidColumn.ValueMember = "id";
             this.parentidColumn.HeaderText = "上级类别";
             this.parentidColumn.Name = "parentidColumn";
+            this.parentidColumn.ReadOnly = true;
             this.parentidColumn.Width = 140;
+            // 
+            // label1
+            // 
+            this.label1.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
+            this.label1.AutoSize = true;
+            this.label1.Location = new Point(12, 353);
+            this.label1.Name = "label1";
+            this.label1.Size = new Size(65, 12);
+            this.label1.Text = "上级类别：";
+            // 
+            // comboBox1
+            // 
+            this.comboBox1.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
+            this.comboBox1.DataSource = this.sjlb;
+            this.comboBox1.DisplayMember = "s_name";
+            this.comboBox1.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.comboBox1.Location = new Point(83, 349);
+            this.comboBox1.Name = "comboBox1";
+            this.comboBox1.Size = new Size(140, 20);
+            this.comboBox1.TabIndex = 5;
+            this.comboBox1.ValueMember = "id";
             // 
             // buttonX1
             // 
@@ -188,6 +206,8 @@ namespace 针车进销存网络版 {
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(444, 422);
             this.Controls.Add(this.dataGridView1);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.comboBox1);
             this.Controls.Add(this.buttonX1);
             this.Controls.Add(this.buttonX2);
             this.Controls.Add(this.buttonX3);
@@ -202,6 +222,7 @@ namespace 针车进销存网络版 {
             ((System.ComponentModel.ISupportInitialize)(this.lbBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.kucunDataSet)).EndInit();
             this.ResumeLayout(false);
+            this.PerformLayout();
         }
     }
 }

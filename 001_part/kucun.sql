@@ -474,6 +474,53 @@ insert into bf (zdbf, bf_t) values (0, 7);
 
 
 -- views: purchase and sales
+-- Documents by number: a line's jhid / thid / xsid is its header's id; names come from the
+-- supplier (dwxx) or customer (goumaidw), warehouse (ckxx) and handler (ygxx); kc is the stock of
+-- the line's product in the document's warehouse.
+create view jinhuo_x as
+select j.fkfs, j.id, j.jhrq, j.yfje, j.sfje, j.bz, j.czy, j.bid, j.yhje, d.d_name, c.ckmc, y.ygmc, d.shuih,
+  '进货' as lx, coalesce(j.yfje, 0) - coalesce(j.sfje, 0) as qiankuan
+from jhd j left join dwxx d on d.id = j.ghs left join ckxx c on c.ID = j.ck left join ygxx y on y.id = j.jbr;
+
+create view jinhuo_xiang as
+select s.sccs, m.tiaoma, s.spmc, s.dw, m.dj, (select sum(k.sl) from kc k where k.tiaoma = m.tiaoma and k.ck = j.ck) as kc,
+  s.ggxh, m.zje, m.jhid, m.jhrq, j.yfje, j.sfje, m.sl, s.scjj, d.d_name, c.ckmc, y.ygmc, m.id as ID, m.spid
+from jhsp m left join jhd j on j.id = m.jhid left join spxx s on s.tiaoma = m.tiaoma
+  left join dwxx d on d.id = j.ghs left join ckxx c on c.ID = j.ck left join ygxx y on y.id = j.jbr;
+
+create view tuihuo_x as
+select t.id, t.thrq, t.yfje, t.sfje, t.bz, t.czy, d.d_name, c.ckmc, y.ygmc, d.shuih,
+  coalesce(t.yfje, 0) - coalesce(t.sfje, 0) as qian, '采购退货' as lx
+from thd t left join dwxx d on d.id = t.ghs left join ckxx c on c.ID = t.ck left join ygxx y on y.id = t.jbr;
+
+create view tuihuo_xiang as
+select m.spid, m.tiaoma, s.spmc, s.dw, m.dj, m.sl, m.zje, s.ggxh, m.thid, d.d_name, m.thrq, t.yfje, t.sfje,
+  c.ckmc, y.ygmc, m.id as ID
+from thsp m left join thd t on t.id = m.thid left join spxx s on s.tiaoma = m.tiaoma
+  left join dwxx d on d.id = t.ghs left join ckxx c on c.ID = t.ck left join ygxx y on y.id = t.jbr;
+
+create view xs_x as
+select x.id, c.ckmc, y.ygmc, x.yfje, x.sfje, x.czy, x.yhje, x.bz, x.fkfs, x.xsrq, g.d_name as name,
+  coalesce(x.yfje, 0) - coalesce(x.sfje, 0) as qian, '销售' as lx
+from lsxsd x left join goumaidw g on g.id = x.kh left join ckxx c on c.ID = x.ck left join ygxx y on y.id = x.jbr;
+
+create view xs_xiang as
+select g.d_name as name, m.tiaoma, s.spmc, s.dw, m.dj, m.sl, m.zje,
+  (select sum(k.sl) from kc k where k.tiaoma = m.tiaoma and k.ck = x.ck) as kc, s.ggxh, m.xsid, m.xsrq,
+  c.ckmc, y.ygmc, x.yfje, x.sfje, m.id as ID, m.spid
+from lsxssp m left join lsxsd x on x.id = m.xsid left join spxx s on s.tiaoma = m.tiaoma
+  left join goumaidw g on g.id = x.kh left join ckxx c on c.ID = x.ck left join ygxx y on y.id = x.jbr;
+
+create view xs_t_x as
+select g.d_name as name, c.ckmc, y.ygmc, x.id, x.xsrq, x.yfje, x.sfje, x.bz, x.czy,
+  coalesce(x.yfje, 0) - coalesce(x.sfje, 0) as qian, 0 as yhje, '销售退货' as lx
+from xsthd x left join goumaidw g on g.id = x.kh left join ckxx c on c.ID = x.ck left join ygxx y on y.id = x.jbr;
+
+create view xs_t_xiang as
+select g.d_name as name, m.xsid, m.tiaoma, s.spmc, m.dj, m.sl, m.zje, m.czy, x.bz, s.ggxh, m.spid, m.xsrq, s.dw,
+  y.ygmc, c.ckmc, x.yfje, x.sfje, m.id as ID
+from xsthsp m left join xsthd x on x.id = m.xsid left join spxx s on s.tiaoma = m.tiaoma
+  left join goumaidw g on g.id = x.kh left join ckxx c on c.ID = x.ck left join ygxx y on y.id = x.jbr;
 
 
 

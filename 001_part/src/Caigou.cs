@@ -1,12 +1,288 @@
 namespace 针车进销存网络版 {
+    using System;
+    using System.Drawing;
     using System.Windows.Forms;
 
     /// <summary>
-    /// 采购进货。
+    /// 采购进货：表头加明细，保存到 jhd / jhsp，库存增加。明细表格用 Form1.n_t_temp，
+    /// 关闭窗口后未保存的明细仍留在里面。
     /// </summary>
     public class Caigou : Form {
+        private Label label1;
+        private TextBox textBox1;
+        private Label label2;
+        private DateTimePicker dateTimePicker1;
+        private Label label3;
+        private ComboBox comboBox1;
+        private Label label4;
+        private ComboBox comboBox2;
+        private Label label5;
+        private ComboBox comboBox3;
+        private Label label6;
+        private TextBox textBox2;
+        private Label label7;
+        private TextBox textBox3;
+        private Label label8;
+        private TextBox textBox4;
+        private DataGridView dataGridView1;
+        private DevComponents.DotNetBar.ButtonX buttonX1;
+        private DevComponents.DotNetBar.ButtonX buttonX2;
+        private System.ComponentModel.IContainer components = null;
+
+        private Danju danju = Danju.Caigou;
+
         public Caigou() {
+            InitializeComponent();
+        }
+
+        private void Caigou_Load(object sender, EventArgs e) {
+            Danju.Choices(comboBox1, "select ID, ckmc from ckxx", "ID", "ckmc");
+            Danju.Choices(comboBox2, "select id, d_name from dwxx", "id", "d_name");
+            Danju.Choices(comboBox3, "select id, ygmc from ygxx", "id", "ygmc");
+            // 直接打开本窗口时（Form1 没有加载）n_t_temp 还没有建。
+            if (Form1.n_t_temp == null) Form1.n_t_temp = Danju.NewLines();
+            Danju.LineGrid(dataGridView1, Form1.n_t_temp);
+            textBox1.Text = danju.NewNumber();
+            textBox2.Text = Danju.Total(Form1.n_t_temp).ToString("0.00");
+        }
+
+        private void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e) {
+            danju.LineEdited(dataGridView1, e.RowIndex, e.ColumnIndex);
+            textBox2.Text = Danju.Total(Form1.n_t_temp).ToString("0.00");
+        }
+
+        private void buttonX1_Click(object sender, EventArgs e) {
+            dataGridView1.EndEdit();
+            if (danju.Save(textBox1.Text, dateTimePicker1.Value, comboBox1.SelectedValue, comboBox2.SelectedValue,
+                    comboBox3.SelectedValue, textBox3.Text, textBox4.Text, Form1.n_t_temp)) {
+                textBox1.Text = danju.NewNumber();
+                textBox2.Text = "0.00";
+                textBox3.Text = "";
+                textBox4.Text = "";
+            }
+        }
+
+        private void buttonX2_Click(object sender, EventArgs e) {
+            this.Close();
+        }
+
+        protected override void Dispose(bool disposing) {
+            if (disposing && components != null) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent() {
+            this.label1 = new Label();
+            this.textBox1 = new TextBox();
+            this.label2 = new Label();
+            this.dateTimePicker1 = new DateTimePicker();
+            this.label3 = new Label();
+            this.comboBox1 = new ComboBox();
+            this.label4 = new Label();
+            this.comboBox2 = new ComboBox();
+            this.label5 = new Label();
+            this.comboBox3 = new ComboBox();
+            this.label6 = new Label();
+            this.textBox2 = new TextBox();
+            this.label7 = new Label();
+            this.textBox3 = new TextBox();
+            this.label8 = new Label();
+            this.textBox4 = new TextBox();
+            this.dataGridView1 = new DataGridView();
+            this.buttonX1 = new DevComponents.DotNetBar.ButtonX();
+            this.buttonX2 = new DevComponents.DotNetBar.ButtonX();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // label1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new Point(12, 18);
+            this.label1.Name = "label1";
+            this.label1.Text = "单    号：";
+            // 
+            // textBox1
+            // 
+            this.textBox1.Location = new Point(82, 14);
+            this.textBox1.Name = "textBox1";
+            this.textBox1.ReadOnly = true;
+            this.textBox1.Size = new Size(160, 21);
+            this.textBox1.TabStop = false;
+            // 
+            // label2
+            // 
+            this.label2.AutoSize = true;
+            this.label2.Location = new Point(262, 18);
+            this.label2.Name = "label2";
+            this.label2.Text = "日    期：";
+            // 
+            // dateTimePicker1
+            // 
+            this.dateTimePicker1.Format = DateTimePickerFormat.Short;
+            this.dateTimePicker1.Location = new Point(332, 14);
+            this.dateTimePicker1.Name = "dateTimePicker1";
+            this.dateTimePicker1.Size = new Size(130, 21);
+            this.dateTimePicker1.TabIndex = 0;
+            // 
+            // label3
+            // 
+            this.label3.AutoSize = true;
+            this.label3.Location = new Point(482, 18);
+            this.label3.Name = "label3";
+            this.label3.Text = "仓    库：";
+            // 
+            // comboBox1
+            // 
+            this.comboBox1.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.comboBox1.Location = new Point(552, 14);
+            this.comboBox1.Name = "comboBox1";
+            this.comboBox1.Size = new Size(196, 20);
+            this.comboBox1.TabIndex = 1;
+            // 
+            // label4
+            // 
+            this.label4.AutoSize = true;
+            this.label4.Location = new Point(12, 48);
+            this.label4.Name = "label4";
+            this.label4.Text = "供 货 商：";
+            // 
+            // comboBox2
+            // 
+            this.comboBox2.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.comboBox2.Location = new Point(82, 44);
+            this.comboBox2.Name = "comboBox2";
+            this.comboBox2.Size = new Size(160, 20);
+            this.comboBox2.TabIndex = 2;
+            // 
+            // label5
+            // 
+            this.label5.AutoSize = true;
+            this.label5.Location = new Point(262, 48);
+            this.label5.Name = "label5";
+            this.label5.Text = "经 办 人：";
+            // 
+            // comboBox3
+            // 
+            this.comboBox3.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.comboBox3.Location = new Point(332, 44);
+            this.comboBox3.Name = "comboBox3";
+            this.comboBox3.Size = new Size(130, 20);
+            this.comboBox3.TabIndex = 3;
+            // 
+            // label6
+            // 
+            this.label6.AutoSize = true;
+            this.label6.Location = new Point(12, 78);
+            this.label6.Name = "label6";
+            this.label6.Text = "应付金额：";
+            // 
+            // textBox2
+            // 
+            this.textBox2.Location = new Point(82, 74);
+            this.textBox2.Name = "textBox2";
+            this.textBox2.ReadOnly = true;
+            this.textBox2.Size = new Size(160, 21);
+            this.textBox2.TabStop = false;
+            // 
+            // label7
+            // 
+            this.label7.AutoSize = true;
+            this.label7.Location = new Point(262, 78);
+            this.label7.Name = "label7";
+            this.label7.Text = "实付金额：";
+            // 
+            // textBox3
+            // 
+            this.textBox3.Location = new Point(332, 74);
+            this.textBox3.Name = "textBox3";
+            this.textBox3.Size = new Size(130, 21);
+            this.textBox3.TabIndex = 4;
+            // 
+            // label8
+            // 
+            this.label8.AutoSize = true;
+            this.label8.Location = new Point(482, 78);
+            this.label8.Name = "label8";
+            this.label8.Text = "备    注：";
+            // 
+            // textBox4
+            // 
+            this.textBox4.Location = new Point(552, 74);
+            this.textBox4.MaxLength = 200;
+            this.textBox4.Name = "textBox4";
+            this.textBox4.Size = new Size(196, 21);
+            this.textBox4.TabIndex = 5;
+            // 
+            // dataGridView1
+            // 
+            this.dataGridView1.Location = new Point(12, 106);
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.RowTemplate.Height = 23;
+            this.dataGridView1.Size = new Size(736, 320);
+            this.dataGridView1.TabIndex = 6;
+            this.dataGridView1.CellEndEdit += new DataGridViewCellEventHandler(this.dataGridView1_CellEndEdit);
+            // 
+            // buttonX1
+            // 
+            this.buttonX1.AccessibleRole = AccessibleRole.PushButton;
+            this.buttonX1.ColorScheme.DockSiteBackColorGradientAngle = 0;
+            this.buttonX1.Location = new Point(580, 438);
+            this.buttonX1.Name = "buttonX1";
+            this.buttonX1.Size = new Size(75, 23);
+            this.buttonX1.TabIndex = 7;
+            this.buttonX1.Text = "保存";
+            this.buttonX1.Click += new EventHandler(this.buttonX1_Click);
+            // 
+            // buttonX2
+            // 
+            this.buttonX2.AccessibleRole = AccessibleRole.PushButton;
+            this.buttonX2.ColorScheme.DockSiteBackColorGradientAngle = 0;
+            this.buttonX2.DialogResult = DialogResult.Cancel;
+            this.buttonX2.Location = new Point(673, 438);
+            this.buttonX2.Name = "buttonX2";
+            this.buttonX2.Size = new Size(75, 23);
+            this.buttonX2.TabIndex = 8;
+            this.buttonX2.Text = "退出";
+            this.buttonX2.Click += new EventHandler(this.buttonX2_Click);
+            // 
+            // Caigou
+            // 
+            this.AutoScaleDimensions = new SizeF(6F, 12F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.CancelButton = this.buttonX2;
+            this.ClientSize = new Size(760, 473);
+            this.Controls.Add(this.label1);
+            this.Controls.Add(this.textBox1);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.dateTimePicker1);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.comboBox1);
+            this.Controls.Add(this.label4);
+            this.Controls.Add(this.comboBox2);
+            this.Controls.Add(this.label5);
+            this.Controls.Add(this.comboBox3);
+            this.Controls.Add(this.label6);
+            this.Controls.Add(this.textBox2);
+            this.Controls.Add(this.label7);
+            this.Controls.Add(this.textBox3);
+            this.Controls.Add(this.label8);
+            this.Controls.Add(this.textBox4);
+            this.Controls.Add(this.dataGridView1);
+            this.Controls.Add(this.buttonX1);
+            this.Controls.Add(this.buttonX2);
+            this.FormBorderStyle = FormBorderStyle.FixedDialog;
+            this.MaximizeBox = false;
+            this.MinimizeBox = false;
+            this.Name = "Caigou";
+            this.ShowIcon = false;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "采购进货";
+            this.Load += new EventHandler(this.Caigou_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
         }
     }
 }

@@ -79,8 +79,15 @@ namespace Tests
                 f.Show();
                 Ui.Field<ComboBox>(f, "comboBox1").SelectedValue = ck;
                 Ui.Field<TextBox>(f, "textBox3").Text = "20";
-                Line(Lines(f), a, 5m, null);   // price from the product
-                Line(Lines(f), b, 3m, 7m);
+                foreach (string tm in new[] { a, b })
+                {
+                    Ui.Field<TextBox>(f, "textBox5").Text = tm;
+                    Ui.Click(f, "buttonX3_Click");
+                }
+                DataTable t = Lines(f);
+                t.Rows[0]["shuliang"] = 5m;     // at the product's price
+                t.Rows[1]["shuliang"] = 3m;
+                t.Rows[1]["jinjia"] = 7m;
                 djh = Ui.Field<TextBox>(f, "textBox1").Text;
                 Ui.Click(f, "buttonX1_Click");
                 Assert.Equal(0, Lines(f).Rows.Count);
@@ -107,7 +114,9 @@ namespace Tests
                 f.Show();
                 Ui.Field<ComboBox>(f, "comboBox1").SelectedValue = ck;
                 djh = Ui.Field<TextBox>(f, "textBox1").Text;
-                Line(Form1.n_t_temp, "no-such-barcode", 1m, 1m);
+                Ui.Field<TextBox>(f, "textBox5").Text = "no-such-barcode";
+                Ui.Click(f, "buttonX3_Click");
+                Line(Form1.n_t_temp, "no-such-barcode", 1m, 1m);   // a barcode changed in the grid
                 Ui.Click(f, "buttonX1_Click");
                 Form1.n_t_temp.Clear();
                 Line(Form1.n_t_temp, "refuse-A", 2m, null);
@@ -115,7 +124,7 @@ namespace Tests
                 Ui.Click(f, "buttonX1_Click");
                 f.Close();
             });
-            Assert.Equal(new[] { "第1行没有商品或数量", "第2行没有商品或数量" }, shown);
+            Assert.Equal(new[] { "没有这个条码的商品", "第1行没有商品或数量", "第2行没有商品或数量" }, shown);
             Assert.Equal(2, Form1.n_t_temp.Rows.Count);
             Assert.Equal(0, Convert.ToInt32(Q("select count(*) from jhd where id=@id", "@id", djh)));
             Assert.Null(Kc("sl", "refuse-A", ck));

@@ -23,17 +23,20 @@ namespace 针车进销存网络版 {
         private TextBox textBox3;
         private Label label8;
         private TextBox textBox4;
+        private Label label9;
+        private TextBox textBox5;
+        private DevComponents.DotNetBar.ButtonX buttonX3;
         private DataGridView dataGridView1;
         private DevComponents.DotNetBar.ButtonX buttonX1;
         private DevComponents.DotNetBar.ButtonX buttonX2;
         private TabControl tabControl1;
         private TabPage tabPage1;
         private TabPage tabPage2;
-        private Label label9;
-        private DateTimePicker dateTimePicker2;
         private Label label10;
+        private DateTimePicker dateTimePicker2;
+        private Label label11;
         private DateTimePicker dateTimePicker3;
-        private DevComponents.DotNetBar.ButtonX buttonX3;
+        private DevComponents.DotNetBar.ButtonX buttonX4;
         private DataGridView dataGridView2;
         private DataGridView dataGridView3;
         private kucunDataSet kucunDataSet;
@@ -56,7 +59,20 @@ namespace 针车进销存网络版 {
             textBox1.Text = danju.NewNumber();
             textBox2.Text = Danju.Total(lines).ToString("0.00");
             dateTimePicker2.Value = DateTime.Today.AddMonths(-1);
-            buttonX3_Click(sender, e);
+            buttonX4_Click(sender, e);
+        }
+
+        private void buttonX3_Click(object sender, EventArgs e) {
+            if (danju.AddLine(lines, textBox5.Text)) textBox5.Text = "";
+            textBox5.Focus();
+        }
+
+        private void textBox5_KeyDown(object sender, KeyEventArgs e) {
+            // 扫码枪输入条码后回车即加入明细。
+            if (e.KeyCode == Keys.Enter) {
+                e.SuppressKeyPress = true;
+                buttonX3_Click(sender, e);
+            }
         }
 
         private void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e) {
@@ -79,7 +95,7 @@ namespace 针车进销存网络版 {
             this.Close();
         }
 
-        private void buttonX3_Click(object sender, EventArgs e) {
+        private void buttonX4_Click(object sender, EventArgs e) {
             Danju.FillRange(kucunDataSet.tuihuo_x, "tuihuo_x", "thrq", dateTimePicker2.Value, dateTimePicker3.Value);
             tuihuo_xBindingSource_CurrentChanged(sender, e);
         }
@@ -114,17 +130,20 @@ namespace 针车进销存网络版 {
             this.textBox3 = new TextBox();
             this.label8 = new Label();
             this.textBox4 = new TextBox();
+            this.label9 = new Label();
+            this.textBox5 = new TextBox();
+            this.buttonX3 = new DevComponents.DotNetBar.ButtonX();
             this.dataGridView1 = new DataGridView();
             this.buttonX1 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX2 = new DevComponents.DotNetBar.ButtonX();
             this.tabControl1 = new TabControl();
             this.tabPage1 = new TabPage();
             this.tabPage2 = new TabPage();
-            this.label9 = new Label();
-            this.dateTimePicker2 = new DateTimePicker();
             this.label10 = new Label();
+            this.dateTimePicker2 = new DateTimePicker();
+            this.label11 = new Label();
             this.dateTimePicker3 = new DateTimePicker();
-            this.buttonX3 = new DevComponents.DotNetBar.ButtonX();
+            this.buttonX4 = new DevComponents.DotNetBar.ButtonX();
             this.dataGridView2 = new DataGridView();
             this.dataGridView3 = new DataGridView();
             this.kucunDataSet = new kucunDataSet();
@@ -260,13 +279,39 @@ namespace 针车进销存网络版 {
             this.textBox4.Size = new Size(196, 21);
             this.textBox4.TabIndex = 5;
             // 
+            // label9
+            // 
+            this.label9.AutoSize = true;
+            this.label9.Location = new Point(12, 108);
+            this.label9.Name = "label9";
+            this.label9.Text = "商品条码：";
+            // 
+            // textBox5
+            // 
+            this.textBox5.Location = new Point(82, 104);
+            this.textBox5.Name = "textBox5";
+            this.textBox5.Size = new Size(160, 21);
+            this.textBox5.TabIndex = 6;
+            this.textBox5.KeyDown += new KeyEventHandler(this.textBox5_KeyDown);
+            // 
+            // buttonX3
+            // 
+            this.buttonX3.AccessibleRole = AccessibleRole.PushButton;
+            this.buttonX3.ColorScheme.DockSiteBackColorGradientAngle = 0;
+            this.buttonX3.Location = new Point(252, 103);
+            this.buttonX3.Name = "buttonX3";
+            this.buttonX3.Size = new Size(75, 23);
+            this.buttonX3.TabIndex = 7;
+            this.buttonX3.Text = "添加";
+            this.buttonX3.Click += new EventHandler(this.buttonX3_Click);
+            // 
             // dataGridView1
             // 
-            this.dataGridView1.Location = new Point(12, 106);
+            this.dataGridView1.Location = new Point(12, 136);
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.RowTemplate.Height = 23;
-            this.dataGridView1.Size = new Size(736, 320);
-            this.dataGridView1.TabIndex = 6;
+            this.dataGridView1.Size = new Size(736, 290);
+            this.dataGridView1.TabIndex = 8;
             this.dataGridView1.CellEndEdit += new DataGridViewCellEventHandler(this.dataGridView1_CellEndEdit);
             // 
             // buttonX1
@@ -276,7 +321,7 @@ namespace 针车进销存网络版 {
             this.buttonX1.Location = new Point(580, 438);
             this.buttonX1.Name = "buttonX1";
             this.buttonX1.Size = new Size(75, 23);
-            this.buttonX1.TabIndex = 7;
+            this.buttonX1.TabIndex = 9;
             this.buttonX1.Text = "保存";
             this.buttonX1.Click += new EventHandler(this.buttonX1_Click);
             // 
@@ -288,7 +333,7 @@ namespace 针车进销存网络版 {
             this.buttonX2.Location = new Point(673, 438);
             this.buttonX2.Name = "buttonX2";
             this.buttonX2.Size = new Size(75, 23);
-            this.buttonX2.TabIndex = 8;
+            this.buttonX2.TabIndex = 10;
             this.buttonX2.Text = "退出";
             this.buttonX2.Click += new EventHandler(this.buttonX2_Click);
             // 
@@ -319,6 +364,9 @@ namespace 针车进销存网络版 {
             this.tabPage1.Controls.Add(this.textBox3);
             this.tabPage1.Controls.Add(this.label8);
             this.tabPage1.Controls.Add(this.textBox4);
+            this.tabPage1.Controls.Add(this.label9);
+            this.tabPage1.Controls.Add(this.textBox5);
+            this.tabPage1.Controls.Add(this.buttonX3);
             this.tabPage1.Controls.Add(this.dataGridView1);
             this.tabPage1.Controls.Add(this.buttonX1);
             this.tabPage1.Controls.Add(this.buttonX2);
@@ -327,22 +375,22 @@ namespace 针车进销存网络版 {
             // 
             // tabPage2
             // 
-            this.tabPage2.Controls.Add(this.label9);
-            this.tabPage2.Controls.Add(this.dateTimePicker2);
             this.tabPage2.Controls.Add(this.label10);
+            this.tabPage2.Controls.Add(this.dateTimePicker2);
+            this.tabPage2.Controls.Add(this.label11);
             this.tabPage2.Controls.Add(this.dateTimePicker3);
-            this.tabPage2.Controls.Add(this.buttonX3);
+            this.tabPage2.Controls.Add(this.buttonX4);
             this.tabPage2.Controls.Add(this.dataGridView2);
             this.tabPage2.Controls.Add(this.dataGridView3);
             this.tabPage2.Name = "tabPage2";
             this.tabPage2.Text = "采购退货查询";
             // 
-            // label9
+            // label10
             // 
-            this.label9.AutoSize = true;
-            this.label9.Location = new Point(12, 18);
-            this.label9.Name = "label9";
-            this.label9.Text = "日期从：";
+            this.label10.AutoSize = true;
+            this.label10.Location = new Point(12, 18);
+            this.label10.Name = "label10";
+            this.label10.Text = "日期从：";
             // 
             // dateTimePicker2
             // 
@@ -352,12 +400,12 @@ namespace 针车进销存网络版 {
             this.dateTimePicker2.Size = new Size(120, 21);
             this.dateTimePicker2.TabIndex = 0;
             // 
-            // label10
+            // label11
             // 
-            this.label10.AutoSize = true;
-            this.label10.Location = new Point(200, 18);
-            this.label10.Name = "label10";
-            this.label10.Text = "到：";
+            this.label11.AutoSize = true;
+            this.label11.Location = new Point(200, 18);
+            this.label11.Name = "label11";
+            this.label11.Text = "到：";
             // 
             // dateTimePicker3
             // 
@@ -367,16 +415,16 @@ namespace 针车进销存网络版 {
             this.dateTimePicker3.Size = new Size(120, 21);
             this.dateTimePicker3.TabIndex = 1;
             // 
-            // buttonX3
+            // buttonX4
             // 
-            this.buttonX3.AccessibleRole = AccessibleRole.PushButton;
-            this.buttonX3.ColorScheme.DockSiteBackColorGradientAngle = 0;
-            this.buttonX3.Location = new Point(370, 13);
-            this.buttonX3.Name = "buttonX3";
-            this.buttonX3.Size = new Size(75, 23);
-            this.buttonX3.TabIndex = 2;
-            this.buttonX3.Text = "查询";
-            this.buttonX3.Click += new EventHandler(this.buttonX3_Click);
+            this.buttonX4.AccessibleRole = AccessibleRole.PushButton;
+            this.buttonX4.ColorScheme.DockSiteBackColorGradientAngle = 0;
+            this.buttonX4.Location = new Point(370, 13);
+            this.buttonX4.Name = "buttonX4";
+            this.buttonX4.Size = new Size(75, 23);
+            this.buttonX4.TabIndex = 2;
+            this.buttonX4.Text = "查询";
+            this.buttonX4.Click += new EventHandler(this.buttonX4_Click);
             // 
             // dataGridView2
             // 

@@ -66,18 +66,44 @@ namespace 针车进销存网络版 {
         }
 
         /// <summary>
-        /// 明细表格：条码、数量、单价可以输入，其余只读。
+        /// 明细表格：条码、数量、单价可以输入，其余只读。明细行由条码框加入（AddLine），表格本身不加新行。
         /// </summary>
         public static void LineGrid(DataGridView g, DataTable lines) {
             Columns(g, "sptm 商品条码,spmc 商品名称,sp_bh 商品编号,xinhao 型号,danwei 单位,shuliang 数量,jinjia 单价,zj 金额");
             foreach (DataGridViewColumn c in g.Columns) {
                 c.ReadOnly = c.DataPropertyName != "sptm" && c.DataPropertyName != "shuliang" && c.DataPropertyName != "jinjia";
             }
+            g.AllowUserToAddRows = false;
             g.DataSource = lines;
         }
 
         /// <summary>
-        /// 明细行改了以后：条码改了就带出商品（找不到时提示），再算金额 = 数量 x 单价。
+        /// 按条码加一行明细，带出商品和价格，数量待输入；没有这个条码的商品时提示，不加。
+        /// </summary>
+        public bool AddLine(DataTable lines, string tiaoma) {
+            DataRow p = Product(tiaoma.Trim());
+            if (p == null) {
+                MessageBox.Show("没有这个条码的商品");
+                return false;
+            }
+            DataRow line = lines.NewRow();
+            line["sptm"] = tiaoma.Trim();
+            SetProduct(line, p);
+            lines.Rows.Add(line);
+            return true;
+        }
+
+        private void SetProduct(DataRow line, DataRow p) {
+            line["spmc"] = p["spmc"];
+            line["sp_bh"] = p["id"];
+            line["xinhao"] = p["ggxh"];
+            line["danwei"] = p["dw"];
+            line["jinjia"] = p[jiage];
+            line["temp_jj"] = p["jj"].ToString();
+        }
+
+        /// <summary>
+        /// 明细行改了以后：条码改了就重新带出商品（找不到时提示），再算金额 = 数量 x 单价。
         /// </summary>
         public void LineEdited(DataGridView g, int row, int col) {
             DataRowView v = g.Rows[row].DataBoundItem as DataRowView;
@@ -89,12 +115,7 @@ namespace 针车进销存网络版 {
                     if (line["sptm"].ToString().Trim() != "") MessageBox.Show("没有这个条码的商品");
                     line["spmc"] = line["sp_bh"] = line["xinhao"] = line["danwei"] = line["temp_jj"] = DBNull.Value;
                 } else {
-                    line["spmc"] = p["spmc"];
-                    line["sp_bh"] = p["id"];
-                    line["xinhao"] = p["ggxh"];
-                    line["danwei"] = p["dw"];
-                    line["jinjia"] = p[jiage];
-                    line["temp_jj"] = p["jj"].ToString();
+                    SetProduct(line, p);
                 }
             }
             if (line["shuliang"] != DBNull.Value && line["jinjia"] != DBNull.Value) {

@@ -23,6 +23,9 @@ namespace 针车进销存网络版 {
         private TextBox textBox3;
         private Label label8;
         private TextBox textBox4;
+        private Label label9;
+        private TextBox textBox5;
+        private DevComponents.DotNetBar.ButtonX buttonX3;
         private DataGridView dataGridView1;
         private DevComponents.DotNetBar.ButtonX buttonX1;
         private DevComponents.DotNetBar.ButtonX buttonX2;
@@ -42,6 +45,19 @@ namespace 针车进销存网络版 {
             Danju.LineGrid(dataGridView1, lines);
             textBox1.Text = danju.NewNumber();
             textBox2.Text = Danju.Total(lines).ToString("0.00");
+        }
+
+        private void buttonX3_Click(object sender, EventArgs e) {
+            if (danju.AddLine(lines, textBox5.Text)) textBox5.Text = "";
+            textBox5.Focus();
+        }
+
+        private void textBox5_KeyDown(object sender, KeyEventArgs e) {
+            // 扫码枪输入条码后回车即加入明细。
+            if (e.KeyCode == Keys.Enter) {
+                e.SuppressKeyPress = true;
+                buttonX3_Click(sender, e);
+            }
         }
 
         private void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e) {
@@ -88,6 +104,9 @@ namespace 针车进销存网络版 {
             this.textBox3 = new TextBox();
             this.label8 = new Label();
             this.textBox4 = new TextBox();
+            this.label9 = new Label();
+            this.textBox5 = new TextBox();
+            this.buttonX3 = new DevComponents.DotNetBar.ButtonX();
             this.dataGridView1 = new DataGridView();
             this.buttonX1 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX2 = new DevComponents.DotNetBar.ButtonX();
@@ -213,13 +232,39 @@ namespace 针车进销存网络版 {
             this.textBox4.Size = new Size(196, 21);
             this.textBox4.TabIndex = 5;
             // 
+            // label9
+            // 
+            this.label9.AutoSize = true;
+            this.label9.Location = new Point(12, 108);
+            this.label9.Name = "label9";
+            this.label9.Text = "商品条码：";
+            // 
+            // textBox5
+            // 
+            this.textBox5.Location = new Point(82, 104);
+            this.textBox5.Name = "textBox5";
+            this.textBox5.Size = new Size(160, 21);
+            this.textBox5.TabIndex = 6;
+            this.textBox5.KeyDown += new KeyEventHandler(this.textBox5_KeyDown);
+            // 
+            // buttonX3
+            // 
+            this.buttonX3.AccessibleRole = AccessibleRole.PushButton;
+            this.buttonX3.ColorScheme.DockSiteBackColorGradientAngle = 0;
+            this.buttonX3.Location = new Point(252, 103);
+            this.buttonX3.Name = "buttonX3";
+            this.buttonX3.Size = new Size(75, 23);
+            this.buttonX3.TabIndex = 7;
+            this.buttonX3.Text = "添加";
+            this.buttonX3.Click += new EventHandler(this.buttonX3_Click);
+            // 
             // dataGridView1
             // 
-            this.dataGridView1.Location = new Point(12, 106);
+            this.dataGridView1.Location = new Point(12, 136);
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.RowTemplate.Height = 23;
-            this.dataGridView1.Size = new Size(736, 320);
-            this.dataGridView1.TabIndex = 6;
+            this.dataGridView1.Size = new Size(736, 290);
+            this.dataGridView1.TabIndex = 8;
             this.dataGridView1.CellEndEdit += new DataGridViewCellEventHandler(this.dataGridView1_CellEndEdit);
             // 
             // buttonX1
@@ -229,7 +274,7 @@ namespace 针车进销存网络版 {
             this.buttonX1.Location = new Point(580, 438);
             this.buttonX1.Name = "buttonX1";
             this.buttonX1.Size = new Size(75, 23);
-            this.buttonX1.TabIndex = 7;
+            this.buttonX1.TabIndex = 9;
             this.buttonX1.Text = "保存";
             this.buttonX1.Click += new EventHandler(this.buttonX1_Click);
             // 
@@ -241,7 +286,7 @@ namespace 针车进销存网络版 {
             this.buttonX2.Location = new Point(673, 438);
             this.buttonX2.Name = "buttonX2";
             this.buttonX2.Size = new Size(75, 23);
-            this.buttonX2.TabIndex = 8;
+            this.buttonX2.TabIndex = 10;
             this.buttonX2.Text = "退出";
             this.buttonX2.Click += new EventHandler(this.buttonX2_Click);
             // 
@@ -267,6 +312,9 @@ namespace 针车进销存网络版 {
             this.Controls.Add(this.textBox3);
             this.Controls.Add(this.label8);
             this.Controls.Add(this.textBox4);
+            this.Controls.Add(this.label9);
+            this.Controls.Add(this.textBox5);
+            this.Controls.Add(this.buttonX3);
             this.Controls.Add(this.dataGridView1);
             this.Controls.Add(this.buttonX1);
             this.Controls.Add(this.buttonX2);

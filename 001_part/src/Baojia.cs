@@ -15,6 +15,8 @@ namespace 针车进销存网络版 {
         private DevComponents.DotNetBar.ButtonX buttonX1;
         private DevComponents.DotNetBar.ButtonX buttonX2;
         private DevComponents.DotNetBar.ButtonX buttonX3;
+        private DevComponents.DotNetBar.ButtonX buttonX4;
+        private DevComponents.DotNetBar.ButtonX buttonX5;
         private System.ComponentModel.IContainer components = null;
 
         private static readonly string[] lie = { "p_name", "ljh", "leihao", "yehao", "danjia", "shumu", "jiage", "beizhu" };
@@ -47,6 +49,7 @@ namespace 针车进销存网络版 {
             } else {
                 e.Row["jiage"] = DBNull.Value;
             }
+            heji();
         }
 
         private void mingxi_RowChanged(object sender, DataRowChangeEventArgs e) {
@@ -56,12 +59,13 @@ namespace 针车进销存网络版 {
         /// <summary>
         /// 合计：各行价格之和。
         /// </summary>
-        private void heji() {
+        private decimal heji() {
             decimal s = 0, jiage;
             foreach (DataRow r in mingxi.Rows) {
                 if (r.RowState != DataRowState.Deleted && decimal.TryParse(r["jiage"].ToString(), out jiage)) s += jiage;
             }
             label1.Text = "合计：" + s.ToString("0.00");
+            return s;
         }
 
         private void buttonX1_Click(object sender, EventArgs e) {
@@ -91,19 +95,29 @@ namespace 针车进销存网络版 {
         }
 
         private void buttonX2_Click(object sender, EventArgs e) {
-            // 打印时不带表格末尾的新行。
-            dataGridView1.AllowUserToAddRows = false;
-            try {
-                cutePrinter p = new cutePrinter(dataGridView1, this.Text, 16);
-                p.pt_biao = true;
-                p.Print();
-            } finally {
-                dataGridView1.AllowUserToAddRows = true;
-            }
+            // 合计印在页脚的应付金额处。
+            cutePrinter p = new cutePrinter(dataGridView1, this.Text, 16, "", "", heji().ToString("0.00"), "");
+            p.pt_biao = true;
+            p.Print();
         }
 
         private void buttonX3_Click(object sender, EventArgs e) {
             this.Close();
+        }
+
+        /// <summary>
+        /// 加一行空明细并开始输入零件名称。
+        /// </summary>
+        private void buttonX4_Click(object sender, EventArgs e) {
+            mingxi.Rows.Add();
+            dataGridView1.CurrentCell = dataGridView1.Rows[dataGridView1.Rows.Count - 1].Cells[0];
+            dataGridView1.Focus();
+        }
+
+        private void buttonX5_Click(object sender, EventArgs e) {
+            if (dataGridView1.CurrentRow != null) {
+                ((DataRowView)dataGridView1.CurrentRow.DataBoundItem).Row.Delete();
+            }
         }
 
         protected override void Dispose(bool disposing) {
@@ -119,17 +133,20 @@ namespace 针车进销存网络版 {
             this.buttonX1 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX2 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX3 = new DevComponents.DotNetBar.ButtonX();
+            this.buttonX4 = new DevComponents.DotNetBar.ButtonX();
+            this.buttonX5 = new DevComponents.DotNetBar.ButtonX();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
             this.SuspendLayout();
             // 
             // dataGridView1
             // 
+            this.dataGridView1.AllowUserToAddRows = false;
             this.dataGridView1.Location = new Point(12, 12);
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.RowTemplate.Height = 23;
             this.dataGridView1.Size = new Size(736, 380);
             this.dataGridView1.TabIndex = 0;
-            Danju.Columns(this.dataGridView1, "p_name 零件名称,ljh 零件号,leihao 机型,yehao 页号,danjia 单价,shumu 数量,jiage 价格,beizhu 备注");
+            Danju.Columns(this.dataGridView1, "p_name 零件名称 130,ljh 零件号 90,leihao 机型 80,yehao 页号 50,danjia 单价 70,shumu 数量 60,jiage 价格 80,beizhu 备注 120");
             this.dataGridView1.Columns["jiage"].ReadOnly = true;
             // 
             // label1
@@ -140,6 +157,28 @@ namespace 针车进销存网络版 {
             this.label1.Name = "label1";
             this.label1.Text = "合计：0.00";
             // 
+            // buttonX4
+            // 
+            this.buttonX4.AccessibleRole = AccessibleRole.PushButton;
+            this.buttonX4.ColorScheme.DockSiteBackColorGradientAngle = 0;
+            this.buttonX4.Location = new Point(301, 404);
+            this.buttonX4.Name = "buttonX4";
+            this.buttonX4.Size = new Size(75, 23);
+            this.buttonX4.TabIndex = 1;
+            this.buttonX4.Text = "添加";
+            this.buttonX4.Click += new EventHandler(this.buttonX4_Click);
+            // 
+            // buttonX5
+            // 
+            this.buttonX5.AccessibleRole = AccessibleRole.PushButton;
+            this.buttonX5.ColorScheme.DockSiteBackColorGradientAngle = 0;
+            this.buttonX5.Location = new Point(394, 404);
+            this.buttonX5.Name = "buttonX5";
+            this.buttonX5.Size = new Size(75, 23);
+            this.buttonX5.TabIndex = 2;
+            this.buttonX5.Text = "删除";
+            this.buttonX5.Click += new EventHandler(this.buttonX5_Click);
+            // 
             // buttonX1
             // 
             this.buttonX1.AccessibleRole = AccessibleRole.PushButton;
@@ -147,7 +186,7 @@ namespace 针车进销存网络版 {
             this.buttonX1.Location = new Point(487, 404);
             this.buttonX1.Name = "buttonX1";
             this.buttonX1.Size = new Size(75, 23);
-            this.buttonX1.TabIndex = 1;
+            this.buttonX1.TabIndex = 3;
             this.buttonX1.Text = "保存";
             this.buttonX1.Click += new EventHandler(this.buttonX1_Click);
             // 
@@ -158,7 +197,7 @@ namespace 针车进销存网络版 {
             this.buttonX2.Location = new Point(580, 404);
             this.buttonX2.Name = "buttonX2";
             this.buttonX2.Size = new Size(75, 23);
-            this.buttonX2.TabIndex = 2;
+            this.buttonX2.TabIndex = 4;
             this.buttonX2.Text = "打印";
             this.buttonX2.Click += new EventHandler(this.buttonX2_Click);
             // 
@@ -170,7 +209,7 @@ namespace 针车进销存网络版 {
             this.buttonX3.Location = new Point(673, 404);
             this.buttonX3.Name = "buttonX3";
             this.buttonX3.Size = new Size(75, 23);
-            this.buttonX3.TabIndex = 3;
+            this.buttonX3.TabIndex = 5;
             this.buttonX3.Text = "退出";
             this.buttonX3.Click += new EventHandler(this.buttonX3_Click);
             // 
@@ -182,6 +221,8 @@ namespace 针车进销存网络版 {
             this.ClientSize = new Size(760, 439);
             this.Controls.Add(this.dataGridView1);
             this.Controls.Add(this.label1);
+            this.Controls.Add(this.buttonX4);
+            this.Controls.Add(this.buttonX5);
             this.Controls.Add(this.buttonX1);
             this.Controls.Add(this.buttonX2);
             this.Controls.Add(this.buttonX3);

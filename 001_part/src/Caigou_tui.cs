@@ -88,6 +88,7 @@ namespace 针车进销存网络版 {
                 textBox2.Text = "0.00";
                 textBox3.Text = "";
                 textBox4.Text = "";
+                buttonX4_Click(sender, e);
             }
         }
 
@@ -438,7 +439,7 @@ namespace 针车进销存网络版 {
             this.dataGridView2.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView2.Size = new Size(736, 200);
             this.dataGridView2.TabIndex = 3;
-            Danju.Columns(this.dataGridView2, "id 单号,thrq 日期,d_name 供货商,ckmc 仓库,ygmc 经办人,yfje 应收金额,sfje 实收金额,bz 备注,czy 操作员");
+            Danju.Columns(this.dataGridView2, "id 单号 140,thrq 日期 130,d_name 供货商,ckmc 仓库,ygmc 经办人,yfje 应收金额,sfje 实收金额,bz 备注,czy 操作员");
             // 
             // dataGridView3
             // 
@@ -451,7 +452,7 @@ namespace 针车进销存网络版 {
             this.dataGridView3.RowTemplate.Height = 23;
             this.dataGridView3.Size = new Size(736, 200);
             this.dataGridView3.TabIndex = 4;
-            Danju.Columns(this.dataGridView3, "thid 单号,tiaoma 商品条码,spmc 商品名称,ggxh 型号,dw 单位,sl 数量,dj 单价,zje 金额");
+            Danju.Columns(this.dataGridView3, "thid 单号 140,tiaoma 商品条码,spmc 商品名称,ggxh 型号,dw 单位,sl 数量,dj 单价,zje 金额");
             // 
             // kucunDataSet
             // 

@@ -261,7 +261,7 @@ namespace 针车进销存网络版 {
         }
 
         /// <summary>
-        /// 表格只显示所给的列："字段 标题"，以逗号分开。
+        /// 表格只显示所给的列："字段 标题" 或 "字段 标题 宽度"，以逗号分开。
         /// </summary>
         public static void Columns(DataGridView g, string lie) {
             g.AutoGenerateColumns = false;
@@ -272,6 +272,7 @@ namespace 针车进销存网络版 {
                 c.DataPropertyName = a[0];
                 c.Name = a[0];
                 c.HeaderText = a[1];
+                if (a.Length > 2) c.Width = int.Parse(a[2]);
                 g.Columns.Add(c);
             }
         }

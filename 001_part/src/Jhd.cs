@@ -135,7 +135,7 @@ namespace 针车进销存网络版 {
             this.dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView1.Size = new Size(736, 220);
             this.dataGridView1.TabIndex = 3;
-            Danju.Columns(this.dataGridView1, "id 单号,jhrq 日期,d_name 供货商,ckmc 仓库,ygmc 经办人,yfje 应付金额,sfje 实付金额,qiankuan 欠款,bz 备注,czy 操作员");
+            Danju.Columns(this.dataGridView1, "id 单号 140,jhrq 日期 130,d_name 供货商,ckmc 仓库,ygmc 经办人,yfje 应付金额,sfje 实付金额,qiankuan 欠款,bz 备注,czy 操作员");
             // 
             // dataGridView2
             // 

@@ -135,7 +135,7 @@ namespace 针车进销存网络版 {
             this.dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView1.Size = new Size(736, 220);
             this.dataGridView1.TabIndex = 3;
-            Danju.Columns(this.dataGridView1, "id 单号,xsrq 日期,name 客户,ckmc 仓库,ygmc 经办人,yfje 应收金额,sfje 实收金额,qian 欠款,bz 备注,czy 操作员");
+            Danju.Columns(this.dataGridView1, "id 单号 140,xsrq 日期 130,name 客户,ckmc 仓库,ygmc 经办人,yfje 应收金额,sfje 实收金额,qian 欠款,bz 备注,czy 操作员");
             // 
             // dataGridView2
             // 

@@ -1,5 +1,5 @@
 #!/usr/bin/env bash
-# The test command: builds everything, starts the SQL Server stand-in on a fresh database
+# The test command: builds everything, starts the SQL Server and printer stand-ins, the first on a fresh database
 # (port 14334 as tests/App.config says, or TEST_PORT) and runs the xunit tests under Mono;
 # arguments go to the runner (e.g. -class Tests.LoginTests).
 set -eu
@@ -11,7 +11,9 @@ sed -i "s/127.0.0.1,[0-9]*/127.0.0.1,$port/" "$out/Tests.dll.config"
 rm -rf "$out/data" "$out/part.db" && mkdir -p "$out/data"
 mono stubs/SqlServer/bin/Debug/net48/SqlServer.exe $port "$out/data" 001_part >"$out/data/server.log" 2>&1 &
 server=$!
-trap 'kill $server 2>/dev/null' EXIT
+sh stubs/printer/start.sh "$out/printer"
+trap 'kill $server $(cat "$out/printer/cupsd.pid") 2>/dev/null' EXIT
+export CUPS_SERVER="$PWD/$out/printer/cups.sock"
 sleep 1
 export MONO_IOMAP=all PATH="$PWD/stubs/bin:$PATH"
 cd "$out"

@@ -482,6 +482,105 @@ insert into bf (zdbf, bf_t) values (0, 7);
 
 
 -- views: accounts and statistics
+-- What is owed on a document is its payable less its paid (yfje - sfje); a payment or receipt
+-- (ghsfk, khfk) adds to the document's sfje. Products are matched by barcode (tiaoma), handlers
+-- by employee id (a handler written as a name is shown as it is). Views that a window lists over
+-- a date range carry the document date (riqi, kdrq) beside the columns of their table.
+
+create view ghs_x as
+select j.id as id, j.jhrq as riqi, j.yfje as yfje, j.sfje as sfje,
+  coalesce(j.yfje, 0) - coalesce(j.sfje, 0) as qiankuan, j.yhje as yhje, j.bz as bz, j.czy as czy,
+  d.d_name as gk, c.ckmc as ckmc, coalesce(y.ygmc, j.jbr) as ygmc, '进货' as lx
+from jhd j left join dwxx d on d.id = j.ghs left join ckxx c on c.ID = j.ck left join ygxx y on y.id = j.jbr;
+
+create view ghs_xiang as
+select s.tiaoma as tiaoma, p.spmc as spmc, s.spid as spid, p.dw as dw, s.dj as dj, s.sl as sl, s.zje as zje,
+  p.ggxh as ggxh, j.id as djh, d.d_name as d_name, j.jhrq as riqi, c.ckmc as ckmc,
+  coalesce(y.ygmc, j.jbr) as ygmc, j.yfje as yfje, j.sfje as sfje, s.id as ID
+from jhsp s join jhd j on j.id = s.jhid left join spxx p on p.tiaoma = s.tiaoma
+  left join dwxx d on d.id = j.ghs left join ckxx c on c.ID = j.ck left join ygxx y on y.id = j.jbr;
+
+create view kehu_x as
+select l.kh as kh, l.xsrq as riqi, l.id as id, '销售' as lx, l.yfje as yfje, l.sfje as sfje,
+  coalesce(l.yfje, 0) - coalesce(l.sfje, 0) as qian, l.yhje as yhje, l.czy as czy, l.bz as bz,
+  g.d_name as gk, coalesce(y.ygmc, l.jbr) as ygmc
+from lsxsd l left join goumaidw g on g.id = l.kh left join ygxx y on y.id = l.jbr;
+
+create view kehu_xiang as
+select g.d_name as name, s.spid as spid, p.spmc as spmc, p.dw as dw, s.dj as dj, s.sl as sl, s.zje as zje,
+  l.id as xsid, l.xsrq as xsrq, p.ggxh as ggxh, s.id as ID
+from lsxssp s join lsxsd l on l.id = s.xsid left join spxx p on p.tiaoma = s.tiaoma
+  left join goumaidw g on g.id = l.kh;
+
+create view 供货商应付实付总 as
+select gk, yfje as yfje_z, sfje as sfje_z, qiankuan as weifu_z, riqi from ghs_x;
+
+create view 客户应付实付金额 as
+select gk, yfje as yfje_z, sfje as sfje_z, qian as weifu_z, riqi from kehu_x;
+
+create view ghscgt as
+select tiaoma, spmc, spid, dw, dj, sl, zje, ggxh, d_name, yfje, sfje, riqi from ghs_xiang;
+
+create view tongji_yewu as
+select id, ghs, jhrq as riqi, '采购进货' as zy, yfje, sfje, coalesce(yfje, 0) - coalesce(sfje, 0) as qian,
+  yhje, czy, bz, (select d_name from dwxx where dwxx.id = jhd.ghs) as gk,
+  coalesce((select ygmc from ygxx where ygxx.id = jhd.jbr), jbr) as ygmc
+from jhd
+union all
+select id, ghs, thrq, '采购退货', yfje, sfje, coalesce(yfje, 0) - coalesce(sfje, 0), null, czy, bz,
+  (select d_name from dwxx where dwxx.id = thd.ghs), coalesce((select ygmc from ygxx where ygxx.id = thd.jbr), jbr)
+from thd
+union all
+select id, kh, xsrq, '销售', yfje, sfje, coalesce(yfje, 0) - coalesce(sfje, 0), yhje, czy, bz,
+  (select d_name from goumaidw where goumaidw.id = lsxsd.kh), coalesce((select ygmc from ygxx where ygxx.id = lsxsd.jbr), jbr)
+from lsxsd
+union all
+select id, kh, xsrq, '销售退货', yfje, sfje, coalesce(yfje, 0) - coalesce(sfje, 0), null, czy, bz,
+  (select d_name from goumaidw where goumaidw.id = xsthd.kh), coalesce((select ygmc from ygxx where ygxx.id = xsthd.jbr), jbr)
+from xsthd;
+
+create view kehu_xs as
+select kh, riqi, id, lx as zy, yfje, sfje, qian, yhje, czy, bz, gk, ygmc from kehu_x;
+
+-- weighted purchase cost of each product: all its purchases' amount over their quantity
+create view 加权计算 as
+select max(spid) as spid, sum(sl) as slz, sum(zje) as zjez, round(sum(zje) * 1.0 / sum(sl), 2) as jq, tiaoma
+from jhsp group by tiaoma having sum(sl) <> 0;
+
+-- stock valued at its weighted cost (its own cost price where the product was never bought)
+create view 库存总成本 as
+select sum(k.sl * coalesce(w.jq, k.cbj, 0)) as 库存总成本, sum(k.sl) as 库存总数量
+from kc k left join 加权计算 w on w.tiaoma = k.tiaoma;
+
+-- each sales line with its cost at the product's weighted cost (its preset purchase price where
+-- it was never bought)
+create view xs_cb as
+select l.id as djh, l.xsrq as riqi, s.tiaoma as tiaoma, s.spid as spid, s.sl as sl, s.zje as zje,
+  s.sl * coalesce(w.jq, p.jj, 0) as cb, p.spmc as spmc, p.ggxh as ggxh, p.dw as dw,
+  g.d_name as ywf, coalesce(y.ygmc, l.jbr) as jbr, c.ckmc as ck, l.bz as bz
+from lsxssp s join lsxsd l on l.id = s.xsid left join spxx p on p.tiaoma = s.tiaoma
+  left join 加权计算 w on w.tiaoma = s.tiaoma left join goumaidw g on g.id = l.kh
+  left join ckxx c on c.ID = l.ck left join ygxx y on y.id = l.jbr;
+
+create view Tongji_spxs as
+select djh, riqi as kdrq, spid, spmc, ggxh, ywf, dw, sum(zje) as 销售额总计, sum(sl) as 销售数量总计,
+  sum(zje) - sum(cb) as 销售利润, jbr, ck, bz,
+  case when sum(zje) <> 0 then round((sum(zje) - sum(cb)) * 100.0 / sum(zje), 2) end as 毛利率
+from xs_cb group by djh, tiaoma;
+
+create view Tongji_xsph as
+select spid, spmc, ggxh, sl as sl_z, zje as zje_z, zje - cb as lr_z,
+  case when zje <> 0 then round((zje - cb) * 100.0 / zje, 2) end as lr, ck, riqi
+from xs_cb;
+
+create view 月总成本 as
+select riqi, sum(cgsl) as cgsl之总计, sum(cgje) as cgje之总计, sum(xssl) as xssl之总计, sum(xsje) as xsje之总计,
+  sum(xsje) - sum(xscb) as xslr之总计, sum(xscb) as xscb之总计
+from (select substr(j.jhrq, 1, 7) as riqi, s.sl as cgsl, s.zje as cgje, 0 as xssl, 0 as xsje, 0 as xscb
+      from jhsp s join jhd j on j.id = s.jhid
+      union all
+      select substr(riqi, 1, 7), 0, 0, sl, zje, cb from xs_cb)
+group by riqi;
 
 
 

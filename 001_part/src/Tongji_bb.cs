@@ -63,17 +63,20 @@ namespace 针车进销存网络版 {
         }
 
         /// <summary>
-        /// 给列表的列加中文标题（"列=标题"），没列出的列隐藏；金额列显示两位小数。
+        /// 给列表的列加中文标题（"列=标题"），没列出的列隐藏；金额显示两位小数，日期不带时间；
+        /// 列宽均分，整张表放得进一页纸的宽度（cutePrinter 按列宽打印）。
         /// </summary>
         public static void Lietou(DataGridView grid, string[] lietou) {
             foreach (DataGridViewColumn c in grid.Columns) {
                 c.Visible = false;
                 if (c.ValueType == typeof(decimal)) c.DefaultCellStyle.Format = "0.00";
+                if (c.ValueType == typeof(DateTime)) c.DefaultCellStyle.Format = "yyyy-MM-dd";
             }
             foreach (string l in lietou) {
                 string[] s = l.Split('=');
                 grid.Columns[s[0]].HeaderText = s[1];
                 grid.Columns[s[0]].Visible = true;
+                grid.Columns[s[0]].Width = Math.Min(100, 740 / lietou.Length - 5);
             }
         }
 
@@ -93,13 +96,7 @@ namespace 针车进销存网络版 {
         }
 
         protected void buttonX2_Click(object sender, EventArgs e) {
-            DataGridView grid = Dayin_biao();
-            dayin = new cutePrinter(grid, Dayin_mc(), 16, dateTimePicker1.Value.ToShortDateString(), dateTimePicker2.Value.ToShortDateString(), "", "");
-            int kuan = 0;
-            foreach (DataGridViewColumn c in grid.Columns)
-                if (c.Visible) kuan += c.Width + dayin.colGap;
-            // 竖放放不下的表横着打。
-            dayin.GetPrintDocument().DefaultPageSettings.Landscape = kuan > 750;
+            dayin = new cutePrinter(Dayin_biao(), Dayin_mc(), 16, dateTimePicker1.Value.ToShortDateString(), dateTimePicker2.Value.ToShortDateString(), "", "");
             dayin.Print();
         }
 

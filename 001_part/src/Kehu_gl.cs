@@ -14,7 +14,7 @@ namespace 针车进销存网络版 {
             fukuan_dh = "xsid";
             fukuan_qz = "SK";
             danju_jb = "lsxsd";
-            danju_lt = new string[] { "id=单号", "riqi=日期", "lx=类型", "ygmc=经办人", "yfje=应收金额", "sfje=实收金额", "qian=欠款", "bz=备注" };
+            danju_lt = new string[] { "id=单号", "riqi=日期", "yfje=应收金额", "sfje=实收金额", "qian=欠款", "ygmc=经办人", "bz=备注" };
             mingxi_lt = new string[] { "spmc=商品名称", "ggxh=规格型号", "dw=单位", "dj=单价", "sl=数量", "zje=总金额" };
             this.Text = "客户帐务管理";
             this.label1.Text = "客户：";

@@ -10,6 +10,7 @@ namespace 针车进销存网络版 {
             lietou = new string[] { "gk=客户", "yfje_z=应收金额", "sfje_z=实收金额", "weifu_z=未收金额" };
             this.Text = "销售往来帐目";
             this.buttonX2.Visible = false;
+            this.buttonX3.Location = this.buttonX2.Location;
         }
     }
 }

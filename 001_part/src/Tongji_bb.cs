@@ -56,28 +56,28 @@ namespace 针车进销存网络版 {
                     cmd.Parameters.AddWithValue((string)canshu[i], canshu[i + 1]);
                 new SqlDataAdapter(cmd).Fill(t);
             }
-            if (grid.DataSource != t) {
-                grid.DataSource = t;
-                Lietou(grid, lietou);
-            }
+            if (grid.DataSource != t) Lietou(grid, t, lietou);
         }
 
         /// <summary>
-        /// 给列表的列加中文标题（"列=标题"），没列出的列隐藏；金额显示两位小数，日期不带时间；
-        /// 列宽均分，整张表放得进一页纸的宽度（cutePrinter 按列宽打印）。
+        /// 列表只显示列出的列（"列=标题"，按这个次序）；金额显示两位小数，日期不带时间；列宽均分，
+        /// 整张表放得进一页纸的宽度（cutePrinter 按列宽打印）。
         /// </summary>
-        public static void Lietou(DataGridView grid, string[] lietou) {
-            foreach (DataGridViewColumn c in grid.Columns) {
-                c.Visible = false;
-                if (c.ValueType == typeof(decimal)) c.DefaultCellStyle.Format = "0.00";
-                if (c.ValueType == typeof(DateTime)) c.DefaultCellStyle.Format = "yyyy-MM-dd";
-            }
+        public static void Lietou(DataGridView grid, DataTable t, string[] lietou) {
+            grid.AutoGenerateColumns = false;
+            grid.Columns.Clear();
             foreach (string l in lietou) {
                 string[] s = l.Split('=');
-                grid.Columns[s[0]].HeaderText = s[1];
-                grid.Columns[s[0]].Visible = true;
-                grid.Columns[s[0]].Width = Math.Min(100, 740 / lietou.Length - 5);
+                DataGridViewTextBoxColumn c = new DataGridViewTextBoxColumn();
+                c.Name = s[0];
+                c.DataPropertyName = s[0];
+                c.HeaderText = s[1];
+                c.Width = Math.Min(100, 740 / lietou.Length - 5);
+                if (t.Columns[s[0]].DataType == typeof(decimal)) c.DefaultCellStyle.Format = "0.00";
+                if (t.Columns[s[0]].DataType == typeof(DateTime)) c.DefaultCellStyle.Format = "yyyy-MM-dd";
+                grid.Columns.Add(c);
             }
+            grid.DataSource = t;
         }
 
         /// <summary>

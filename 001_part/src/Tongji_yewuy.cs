@@ -7,7 +7,7 @@ namespace 针车进销存网络版 {
             biao = "tongji_yewu";
             sql = "select id, ghs, riqi, zy, yfje, sfje, qian, yhje, czy, bz, gk, ygmc from tongji_yewu"
                 + " where riqi>=@d1 and riqi<@d2 order by riqi";
-            lietou = new string[] { "id=单号", "riqi=日期", "zy=摘要", "yfje=应付金额", "sfje=实付金额", "qian=欠款", "czy=操作员", "gk=往来单位", "ygmc=经办人" };
+            lietou = new string[] { "riqi=日期", "id=单号", "zy=摘要", "gk=往来单位", "yfje=应付金额", "sfje=实付金额", "qian=欠款", "ygmc=经办人", "czy=操作员" };
             this.Text = "营业统计";
         }
     }

@@ -7,7 +7,7 @@ namespace 针车进销存网络版 {
             biao = "kehu_xs";
             sql = "select kh, riqi, id, zy, yfje, sfje, qian, yhje, czy, bz, gk, ygmc from kehu_xs"
                 + " where riqi>=@d1 and riqi<@d2 order by gk, riqi";
-            lietou = new string[] { "riqi=日期", "id=单号", "zy=摘要", "yfje=应收金额", "sfje=实收金额", "qian=欠款", "czy=操作员", "gk=客户", "ygmc=经办人" };
+            lietou = new string[] { "gk=客户", "riqi=日期", "id=单号", "zy=摘要", "yfje=应收金额", "sfje=实收金额", "qian=欠款", "ygmc=经办人", "czy=操作员" };
             this.Text = "销售统计";
         }
     }

@@ -10,6 +10,7 @@ namespace 针车进销存网络版 {
             lietou = new string[] { "gk=供货商", "yfje_z=应付金额", "sfje_z=实付金额", "weifu_z=未付金额" };
             this.Text = "采购往来帐目";
             this.buttonX2.Visible = false;
+            this.buttonX3.Location = this.buttonX2.Location;
         }
     }
 }

@@ -48,13 +48,11 @@ namespace 针车进销存网络版 {
             }
             comboBox2.DataSource = kucunDataSet.Tables["fkfs"];
             comboBox2.DisplayMember = "fkfs";
-            dataGridView1.DataSource = kucunDataSet.Tables[danju_b];
-            dataGridView2.DataSource = kucunDataSet.Tables[mingxi_b];
+            Tongji_bb.Lietou(dataGridView1, kucunDataSet.Tables[danju_b], danju_lt);
+            Tongji_bb.Lietou(dataGridView2, kucunDataSet.Tables[mingxi_b], mingxi_lt);
             comboBox1.DisplayMember = "d_name";
             comboBox1.ValueMember = "id";
             comboBox1.DataSource = kucunDataSet.Tables[danwei_b];
-            Tongji_bb.Lietou(dataGridView1, danju_lt);
-            Tongji_bb.Lietou(dataGridView2, mingxi_lt);
         }
 
         /// <summary>
@@ -92,7 +90,7 @@ namespace 针车进销存网络版 {
             if (comboBox1.SelectedIndex >= 0) Danju();
         }
 
-        private void dataGridView1_CellClick(object sender, DataGridViewCellEventArgs e) {
+        private void dataGridView1_SelectionChanged(object sender, EventArgs e) {
             Mingxi();
         }
 
@@ -248,7 +246,7 @@ namespace 针车进销存网络版 {
             this.dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             this.dataGridView1.Size = new Size(784, 220);
             this.dataGridView1.TabIndex = 1;
-            this.dataGridView1.CellClick += new DataGridViewCellEventHandler(this.dataGridView1_CellClick);
+            this.dataGridView1.SelectionChanged += new EventHandler(this.dataGridView1_SelectionChanged);
             // 
             // dataGridView2
             // 

@@ -12,7 +12,8 @@ rm -rf "$out/data" "$out/part.db" && mkdir -p "$out/data"
 mono stubs/SqlServer/bin/Debug/net48/SqlServer.exe $port "$out/data" 001_part >"$out/data/server.log" 2>&1 &
 server=$!
 sh stubs/printer/start.sh "$out/printer"
-trap 'kill $server $(cat "$out/printer/cupsd.pid") 2>/dev/null' EXIT
+cupsd=$(cat "$out/printer/cupsd.pid")
+trap 'kill $server $cupsd 2>/dev/null' EXIT
 export CUPS_SERVER="$PWD/$out/printer/cups.sock"
 sleep 1
 export MONO_IOMAP=all PATH="$PWD/stubs/bin:$PATH"

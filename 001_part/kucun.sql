@@ -478,6 +478,50 @@ insert into bf (zdbf, bf_t) values (0, 7);
 
 
 -- views: stock
+-- kc holds a product's stock per warehouse: spid is the product's code (spxx.id), tiaoma its
+-- barcode (spxx.tiaoma), ck the warehouse (ckxx.ID), sl the quantity, cbj the unit cost.
+
+create view kucun_m as
+select k.ID as kc_id, k.spid, k.sl, k.cbj as kc_cbj, k.ck, k.xssl, k.tiaoma,
+  s.id, s.lbid, s.spmc, s.dw, s.ggxh, s.jj, s.sj, s.zdkc, s.sccs, s.bz, s.kc, s.scjj, s.cbj, s.shui, s.pic,
+  c.ckmc, k.sl * k.cbj as kczj
+from kc k join spxx s on s.tiaoma = k.tiaoma left join ckxx c on c.ID = k.ck;
+
+-- per product: in stock (sl之总计) and sold (xssl之总计) over all warehouses
+create view kc_tj as
+select s.id as spid, sum(k.sl) as sl之总计, avg(k.cbj) as cbj, sum(k.xssl) as xssl之总计
+from kc k join spxx s on s.tiaoma = k.tiaoma
+group by s.id;
+
+-- a stock count starts with the counted quantity (pdsl) equal to the book quantity (kc)
+create view kc_pandian as
+select k.ID as id, s.spmc, k.spid, k.tiaoma, s.dw, k.sl as kc, k.sl as pdsl, s.sccs, c.ckmc, s.bz, s.ggxh,
+  k.cbj, 0 as pksl, 0.0 as pkje, k.ck
+from kc k join spxx s on s.tiaoma = k.tiaoma left join ckxx c on c.ID = k.ck;
+
+create view db_x as
+select d.id, y.ygmc, d.dbrq, d.bz, d.czy, c1.ckmc || ' → ' || c2.ckmc as ckmc
+from kcdbd d left join ygxx y on y.id = d.jbr
+  left join ckxx c1 on c1.ID = d.dcck left join ckxx c2 on c2.ID = d.drck;
+
+create view db_xiang as
+select p.dbid, p.sl, p.czy, s.dw, s.spmc, p.dbrq, p.spid, s.ggxh
+from dbsp p left join spxx s on s.id = p.spid;
+
+create view bsby_x as
+select d.id, d.bsrq as riqi, y.ygmc, d.czy, c.ckmc, d.bz, '报损' as lx
+from bsd d left join ygxx y on y.id = d.jbr left join ckxx c on c.ID = d.ck
+union all
+select d.id, d.byrq, y.ygmc, d.czy, c.ckmc, d.bz, '报溢'
+from byd d left join ygxx y on y.id = d.jbr left join ckxx c on c.ID = d.ck;
+
+create view bsby_xiang as
+select p.bsrq as riqi, p.sl, p.dj, p.zje, p.spid, s.spmc, s.ggxh, s.dw, l.s_name as lbname, p.bsid as id, p.bz,
+  '报损' as lx
+from bssp p left join spxx s on s.tiaoma = p.tiaoma left join lb l on l.id = s.lbid
+union all
+select p.byrq, p.sl, p.dj, p.zje, p.spid, s.spmc, s.ggxh, s.dw, l.s_name, p.byid, p.bz, '报溢'
+from bysp p left join spxx s on s.tiaoma = p.tiaoma left join lb l on l.id = s.lbid;
 
 
 
@@ -486,3 +530,11 @@ insert into bf (zdbf, bf_t) values (0, 7);
 
 
 -- views: parts and alerts
+
+-- products whose stock over all warehouses (kc) is below their lower limit zdkc
+create view spxx1 as
+select s.id, s.spmc, s.dw, s.ggxh, s.lbid, s.jj, s.sj, s.zdkc, s.tjsp, s.sccs, s.bz,
+  coalesce((select sum(k.sl) from kc k where k.tiaoma = s.tiaoma), 0) as kc,
+  s.scjj, s.cbj, s.shui, s.pic, null as ck, s.weizhi, s.tiaoma
+from spxx s
+where s.zdkc > coalesce((select sum(k.sl) from kc k where k.tiaoma = s.tiaoma), 0);

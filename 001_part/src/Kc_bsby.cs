@@ -1,12 +1,423 @@
 namespace 针车进销存网络版 {
+    using System;
+    using System.Data;
+    using System.Data.SqlClient;
+    using System.Drawing;
     using System.Windows.Forms;
 
     /// <summary>
-    /// 库存报损报溢。
+    /// 库存报损报溢：报损单 bsd/bssp 减少库存，报溢单 byd/bysp 增加库存（保存同 Kc_db.save_dj）；
+    /// 按日期查询报损报溢单 bsby_x 和所选单据的明细 bsby_xiang，并用 byd_print 打印所选单据。
     /// </summary>
     public class Kc_bsby : Form {
+        private TabControl tabControl1;
+        private TabPage tabPage1;
+        private TabPage tabPage2;
+        private Label label1;
+        private Label label2;
+        private Label label3;
+        private Label label4;
+        private Label label5;
+        private Label label6;
+        private Label label7;
+        private ComboBox comboBox4;
+        private DateTimePicker dateTimePicker1;
+        private DateTimePicker dateTimePicker2;
+        private DateTimePicker dateTimePicker3;
+        private ComboBox comboBox1;
+        private ComboBox comboBox3;
+        private TextBox textBox1;
+        private DataGridView dataGridView1;
+        private DataGridViewComboBoxColumn spColumn;
+        private DataGridViewTextBoxColumn slColumn;
+        private DataGridViewTextBoxColumn djColumn;
+        private DataGridViewTextBoxColumn zjeColumn;
+        private DataGridView dataGridView2;
+        private DataGridView dataGridView3;
+        private DataGridViewTextBoxColumn spidColumn3;
+        private DataGridViewTextBoxColumn spmcColumn3;
+        private DataGridViewTextBoxColumn ggxhColumn3;
+        private DataGridViewTextBoxColumn dwColumn3;
+        private DataGridViewTextBoxColumn slColumn3;
+        private DataGridViewTextBoxColumn djColumn3;
+        private DataGridViewTextBoxColumn zjeColumn3;
+        private DevComponents.DotNetBar.ButtonX buttonX1;
+        private DevComponents.DotNetBar.ButtonX buttonX2;
+        private DevComponents.DotNetBar.ButtonX buttonX3;
+        private DevComponents.DotNetBar.ButtonX buttonX4;
+        private kucunDataSet kucunDataSet;
+        private BindingSource bsby_xBindingSource;
+        private System.ComponentModel.IContainer components = null;
+
+        private DataTable sp;
+        private byd_print dy;
+
         public Kc_bsby() {
+            InitializeComponent();
+        }
+
+        private void Kc_bsby_Load(object sender, EventArgs e) {
+            comboBox4.SelectedIndex = 0;
+            Kc_db.fill(comboBox1, "select ID, ckmc from ckxx order by ID", "ckmc", "ID");
+            Kc_db.fill(comboBox3, "select id, ygmc from ygxx order by id", "ygmc", "id");
+            comboBox3.SelectedIndex = -1;
+            sp = Kc_db.fill(spColumn);
+            dateTimePicker2.Value = DateTime.Today.AddMonths(-1);
+            buttonX3_Click(sender, e);
+        }
+
+        // 选了商品时单价取其成本价；数量或单价改变时算出金额
+        private void dataGridView1_CellValueChanged(object sender, DataGridViewCellEventArgs e) {
+            if (e.RowIndex < 0 || e.ColumnIndex == 3) return;
+            DataGridViewRow r = dataGridView1.Rows[e.RowIndex];
+            if (e.ColumnIndex == 0 && Convert.ToString(r.Cells[2].Value) == "") {
+                DataRow[] p = sp.Select("tiaoma = '" + Convert.ToString(r.Cells[0].Value).Replace("'", "''") + "'");
+                if (p.Length > 0) r.Cells[2].Value = p[0]["cbj"].ToString();
+            }
+            decimal sl, dj;
+            if (decimal.TryParse(Convert.ToString(r.Cells[1].Value), out sl) && decimal.TryParse(Convert.ToString(r.Cells[2].Value), out dj))
+                r.Cells[3].Value = (sl * dj).ToString("0.00");
+        }
+
+        // 保存报损单或报溢单
+        private void buttonX1_Click(object sender, EventArgs e) {
+            if (comboBox1.SelectedValue == null) {
+                MessageBox.Show("请选择仓库");
+                return;
+            }
+            DataTable lines = Kc_db.read_lines(dataGridView1, sp);
+            if (lines == null) return;
+            bool bs = comboBox4.SelectedIndex == 0;
+            string id = (bs ? "BS" : "BY") + DateTime.Now.ToString("yyyyMMddHHmmssfff");
+            string rq = bs ? "bsrq" : "byrq";
+            DateTime riqi = dateTimePicker1.Value;
+            object jbr = comboBox3.SelectedValue == null ? DBNull.Value : comboBox3.SelectedValue;
+            try {
+                Kc_db.save_dj(bs ? "bsd" : "byd", new string[] { "id", "ck", rq, "jbr", "bz", "czy" },
+                    new object[] { id, comboBox1.SelectedValue, riqi, jbr, textBox1.Text.Trim(), login.czy },
+                    bs ? "bssp" : "bysp", new string[] { bs ? "bsid" : "byid", "czy", rq }, new object[] { id, login.czy, riqi },
+                    new string[] { "spid", "tiaoma", "sl", "dj", "zje" }, lines,
+                    new object[] { comboBox1.SelectedValue }, new int[] { bs ? -1 : 1 });
+            } catch (Exception ex) {
+                MessageBox.Show("保存失败：" + ex.Message);
+                return;
+            }
+            MessageBox.Show(comboBox4.Text + "单 " + id + " 已保存");
+            dataGridView1.Rows.Clear();
+            textBox1.Text = "";
+            buttonX3_Click(sender, e);
+        }
+
+        private void buttonX2_Click(object sender, EventArgs e) {
+            this.Close();
+        }
+
+        // 查询报损报溢单
+        private void buttonX3_Click(object sender, EventArgs e) {
+            kucunDataSet.bsby_xiang.Clear();
+            SqlDataAdapter da = new SqlDataAdapter("select * from bsby_x where riqi >= @d1 and riqi < @d2 order by riqi", lei.Class1.get_SAconn());
+            da.SelectCommand.Parameters.AddWithValue("@d1", dateTimePicker2.Value.Date);
+            da.SelectCommand.Parameters.AddWithValue("@d2", dateTimePicker3.Value.Date.AddDays(1));
+            kucunDataSet.bsby_x.Clear();
+            da.Fill(kucunDataSet.bsby_x);
+        }
+
+        // 所选单据的明细
+        private void bsby_xBindingSource_CurrentChanged(object sender, EventArgs e) {
+            kucunDataSet.bsby_xiang.Clear();
+            DataRowView v = bsby_xBindingSource.Current as DataRowView;
+            if (v == null) return;
+            SqlDataAdapter da = new SqlDataAdapter("select * from bsby_xiang where id = @id", lei.Class1.get_SAconn());
+            da.SelectCommand.Parameters.AddWithValue("@id", v["id"].ToString());
+            da.Fill(kucunDataSet.bsby_xiang);
+        }
+
+        // 打印所选单据：表头为本公司（Form1.gs_ming、tel、dizhi），明细为 dataGridView3
+        private void buttonX4_Click(object sender, EventArgs e) {
+            DataRowView v = bsby_xBindingSource.Current as DataRowView;
+            if (v == null) {
+                MessageBox.Show("请选择要打印的单据");
+                return;
+            }
+            int sl = 0;
+            decimal je = 0;
+            foreach (DataRow r in kucunDataSet.bsby_xiang.Rows) {
+                if (!r.IsNull("sl")) sl += (int)r["sl"];
+                if (!r.IsNull("zje")) je += (decimal)r["zje"];
+            }
+            dy = new byd_print(dataGridView3, v["lx"] + "单", 16, v["ckmc"].ToString(), v["ygmc"].ToString(), v["id"].ToString(), "",
+                je.ToString(), je.ToString(), Convert.ToDateTime(v["riqi"]).ToShortDateString(), "", "", "", v["bz"].ToString(), sl.ToString());
+            dy.cgdj = true;
+            dy.Print();
+        }
+
+        protected override void Dispose(bool disposing) {
+            if (disposing && components != null) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            this.tabControl1 = new TabControl();
+            this.tabPage1 = new TabPage();
+            this.tabPage2 = new TabPage();
+            this.label1 = new Label();
+            this.label2 = new Label();
+            this.label3 = new Label();
+            this.label4 = new Label();
+            this.label5 = new Label();
+            this.label6 = new Label();
+            this.label7 = new Label();
+            this.comboBox4 = new ComboBox();
+            this.dateTimePicker1 = new DateTimePicker();
+            this.dateTimePicker2 = new DateTimePicker();
+            this.dateTimePicker3 = new DateTimePicker();
+            this.comboBox1 = new ComboBox();
+            this.comboBox3 = new ComboBox();
+            this.textBox1 = new TextBox();
+            this.dataGridView1 = new DataGridView();
+            this.spColumn = new DataGridViewComboBoxColumn();
+            this.slColumn = new DataGridViewTextBoxColumn();
+            this.djColumn = new DataGridViewTextBoxColumn();
+            this.zjeColumn = new DataGridViewTextBoxColumn();
+            this.dataGridView2 = new DataGridView();
+            this.dataGridView3 = new DataGridView();
+            this.spidColumn3 = new DataGridViewTextBoxColumn();
+            this.spmcColumn3 = new DataGridViewTextBoxColumn();
+            this.ggxhColumn3 = new DataGridViewTextBoxColumn();
+            this.dwColumn3 = new DataGridViewTextBoxColumn();
+            this.slColumn3 = new DataGridViewTextBoxColumn();
+            this.djColumn3 = new DataGridViewTextBoxColumn();
+            this.zjeColumn3 = new DataGridViewTextBoxColumn();
+            this.buttonX1 = new DevComponents.DotNetBar.ButtonX();
+            this.buttonX2 = new DevComponents.DotNetBar.ButtonX();
+            this.buttonX3 = new DevComponents.DotNetBar.ButtonX();
+            this.buttonX4 = new DevComponents.DotNetBar.ButtonX();
+            this.kucunDataSet = new kucunDataSet();
+            this.bsby_xBindingSource = new BindingSource(this.components);
+            this.tabControl1.SuspendLayout();
+            this.tabPage1.SuspendLayout();
+            this.tabPage2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.kucunDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsby_xBindingSource)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Dock = DockStyle.Fill;
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.TabIndex = 0;
+            // 
+            // tabPage1
+            // 
+            this.tabPage1.Controls.Add(this.label1);
+            this.tabPage1.Controls.Add(this.comboBox4);
+            this.tabPage1.Controls.Add(this.label2);
+            this.tabPage1.Controls.Add(this.dateTimePicker1);
+            this.tabPage1.Controls.Add(this.label3);
+            this.tabPage1.Controls.Add(this.comboBox1);
+            this.tabPage1.Controls.Add(this.label4);
+            this.tabPage1.Controls.Add(this.comboBox3);
+            this.tabPage1.Controls.Add(this.label5);
+            this.tabPage1.Controls.Add(this.textBox1);
+            this.tabPage1.Controls.Add(this.dataGridView1);
+            this.tabPage1.Controls.Add(this.buttonX1);
+            this.tabPage1.Controls.Add(this.buttonX2);
+            this.tabPage1.Name = "tabPage1";
+            this.tabPage1.Text = "报损报溢开单";
+            // 
+            // label1 .. label5, comboBox4, dateTimePicker1, comboBox1, comboBox3, textBox1
+            // 
+            this.label1.AutoSize = true;
+            this.label1.Location = new Point(12, 15);
+            this.label1.Text = "单据类型：";
+            this.comboBox4.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.comboBox4.Items.AddRange(new object[] { "报损", "报溢" });
+            this.comboBox4.Location = new Point(80, 11);
+            this.comboBox4.Size = new Size(120, 20);
+            this.label2.AutoSize = true;
+            this.label2.Location = new Point(220, 15);
+            this.label2.Text = "日    期：";
+            this.dateTimePicker1.Location = new Point(290, 11);
+            this.dateTimePicker1.Size = new Size(120, 21);
+            this.label3.AutoSize = true;
+            this.label3.Location = new Point(430, 15);
+            this.label3.Text = "仓    库：";
+            this.comboBox1.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.comboBox1.Location = new Point(500, 11);
+            this.comboBox1.Size = new Size(120, 20);
+            this.label4.AutoSize = true;
+            this.label4.Location = new Point(12, 45);
+            this.label4.Text = "经 办 人：";
+            this.comboBox3.DropDownStyle = ComboBoxStyle.DropDownList;
+            this.comboBox3.Location = new Point(80, 41);
+            this.comboBox3.Size = new Size(120, 20);
+            this.label5.AutoSize = true;
+            this.label5.Location = new Point(220, 45);
+            this.label5.Text = "备    注：";
+            this.textBox1.Location = new Point(290, 41);
+            this.textBox1.Size = new Size(330, 21);
+            // 
+            // dataGridView1: 明细（商品、数量、单价、金额）
+            // 
+            this.dataGridView1.BackgroundColor = SystemColors.Window;
+            this.dataGridView1.Columns.AddRange(new DataGridViewColumn[] { this.spColumn, this.slColumn, this.djColumn, this.zjeColumn });
+            this.dataGridView1.Location = new Point(12, 75);
+            this.dataGridView1.Name = "dataGridView1";
+            this.dataGridView1.Size = new Size(690, 320);
+            this.dataGridView1.TabIndex = 5;
+            this.dataGridView1.CellValueChanged += new DataGridViewCellEventHandler(this.dataGridView1_CellValueChanged);
+            this.spColumn.HeaderText = "商品";
+            this.spColumn.Name = "spColumn";
+            this.spColumn.Width = 300;
+            this.slColumn.HeaderText = "数量";
+            this.slColumn.Name = "slColumn";
+            this.djColumn.HeaderText = "单价";
+            this.djColumn.Name = "djColumn";
+            this.zjeColumn.HeaderText = "金额";
+            this.zjeColumn.Name = "zjeColumn";
+            this.zjeColumn.ReadOnly = true;
+            // 
+            // buttonX1, buttonX2
+            // 
+            this.buttonX1.Location = new Point(520, 405);
+            this.buttonX1.Name = "buttonX1";
+            this.buttonX1.Size = new Size(75, 23);
+            this.buttonX1.Text = "保存";
+            this.buttonX1.Click += new EventHandler(this.buttonX1_Click);
+            this.buttonX2.DialogResult = DialogResult.Cancel;
+            this.buttonX2.Location = new Point(620, 405);
+            this.buttonX2.Name = "buttonX2";
+            this.buttonX2.Size = new Size(75, 23);
+            this.buttonX2.Text = "退出";
+            this.buttonX2.Click += new EventHandler(this.buttonX2_Click);
+            // 
+            // tabPage2
+            // 
+            this.tabPage2.Controls.Add(this.label6);
+            this.tabPage2.Controls.Add(this.dateTimePicker2);
+            this.tabPage2.Controls.Add(this.label7);
+            this.tabPage2.Controls.Add(this.dateTimePicker3);
+            this.tabPage2.Controls.Add(this.buttonX3);
+            this.tabPage2.Controls.Add(this.buttonX4);
+            this.tabPage2.Controls.Add(this.dataGridView2);
+            this.tabPage2.Controls.Add(this.dataGridView3);
+            this.tabPage2.Name = "tabPage2";
+            this.tabPage2.Text = "报损报溢查询";
+            this.label6.AutoSize = true;
+            this.label6.Location = new Point(12, 15);
+            this.label6.Text = "单据日期：";
+            this.dateTimePicker2.Location = new Point(80, 11);
+            this.dateTimePicker2.Size = new Size(120, 21);
+            this.label7.AutoSize = true;
+            this.label7.Location = new Point(207, 15);
+            this.label7.Text = "至";
+            this.dateTimePicker3.Location = new Point(230, 11);
+            this.dateTimePicker3.Size = new Size(120, 21);
+            this.buttonX3.Location = new Point(370, 10);
+            this.buttonX3.Name = "buttonX3";
+            this.buttonX3.Size = new Size(75, 23);
+            this.buttonX3.Text = "查询";
+            this.buttonX3.Click += new EventHandler(this.buttonX3_Click);
+            this.buttonX4.Location = new Point(460, 10);
+            this.buttonX4.Name = "buttonX4";
+            this.buttonX4.Size = new Size(75, 23);
+            this.buttonX4.Text = "打印";
+            this.buttonX4.Click += new EventHandler(this.buttonX4_Click);
+            // 
+            // dataGridView2: 报损报溢单
+            // 
+            this.dataGridView2.AllowUserToAddRows = false;
+            this.dataGridView2.BackgroundColor = SystemColors.Window;
+            this.dataGridView2.DataSource = this.bsby_xBindingSource;
+            this.dataGridView2.Location = new Point(12, 45);
+            this.dataGridView2.Name = "dataGridView2";
+            this.dataGridView2.ReadOnly = true;
+            this.dataGridView2.RowHeadersVisible = false;
+            this.dataGridView2.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            this.dataGridView2.Size = new Size(690, 180);
+            this.dataGridView2.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(Kc_db.headers);
+            // 
+            // dataGridView3: 所选单据的明细（打印的就是这张表）
+            // 
+            this.dataGridView3.AllowUserToAddRows = false;
+            this.dataGridView3.AutoGenerateColumns = false;
+            this.dataGridView3.BackgroundColor = SystemColors.Window;
+            this.dataGridView3.Columns.AddRange(new DataGridViewColumn[] {
+                this.spidColumn3, this.spmcColumn3, this.ggxhColumn3, this.dwColumn3, this.slColumn3, this.djColumn3, this.zjeColumn3});
+            this.dataGridView3.DataMember = "bsby_xiang";
+            this.dataGridView3.DataSource = this.kucunDataSet;
+            this.dataGridView3.Location = new Point(12, 235);
+            this.dataGridView3.Name = "dataGridView3";
+            this.dataGridView3.ReadOnly = true;
+            this.dataGridView3.RowHeadersVisible = false;
+            this.dataGridView3.Size = new Size(690, 190);
+            this.spidColumn3.DataPropertyName = "spid";
+            this.spidColumn3.HeaderText = "商品编号";
+            this.spidColumn3.Width = 90;
+            this.spmcColumn3.DataPropertyName = "spmc";
+            this.spmcColumn3.HeaderText = "商品名称";
+            this.spmcColumn3.Width = 150;
+            this.ggxhColumn3.DataPropertyName = "ggxh";
+            this.ggxhColumn3.HeaderText = "规格型号";
+            this.ggxhColumn3.Width = 90;
+            this.dwColumn3.DataPropertyName = "dw";
+            this.dwColumn3.HeaderText = "单位";
+            this.dwColumn3.Width = 50;
+            this.slColumn3.DataPropertyName = "sl";
+            this.slColumn3.HeaderText = "数量";
+            this.slColumn3.Width = 60;
+            this.djColumn3.DataPropertyName = "dj";
+            this.djColumn3.DefaultCellStyle.Format = "N2";
+            this.djColumn3.HeaderText = "单价";
+            this.djColumn3.Width = 70;
+            this.zjeColumn3.DataPropertyName = "zje";
+            this.zjeColumn3.DefaultCellStyle.Format = "N2";
+            this.zjeColumn3.HeaderText = "金额";
+            this.zjeColumn3.Width = 80;
+            // 
+            // kucunDataSet
+            // 
+            this.kucunDataSet.DataSetName = "kucunDataSet";
+            this.kucunDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // bsby_xBindingSource
+            // 
+            this.bsby_xBindingSource.DataMember = "bsby_x";
+            this.bsby_xBindingSource.DataSource = this.kucunDataSet;
+            this.bsby_xBindingSource.CurrentChanged += new EventHandler(this.bsby_xBindingSource_CurrentChanged);
+            // 
+            // Kc_bsby
+            // 
+            this.AutoScaleDimensions = new SizeF(6F, 12F);
+            this.AutoScaleMode = AutoScaleMode.Font;
+            this.CancelButton = this.buttonX2;
+            this.ClientSize = new Size(724, 470);
+            this.Controls.Add(this.tabControl1);
+            this.Name = "Kc_bsby";
+            this.ShowIcon = false;
+            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "库存报损报溢";
+            this.Load += new EventHandler(this.Kc_bsby_Load);
+            this.tabControl1.ResumeLayout(false);
+            this.tabPage1.ResumeLayout(false);
+            this.tabPage1.PerformLayout();
+            this.tabPage2.ResumeLayout(false);
+            this.tabPage2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.kucunDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.bsby_xBindingSource)).EndInit();
+            this.ResumeLayout(false);
         }
     }
 }

@@ -14,7 +14,7 @@ namespace 针车进销存网络版 {
     /// </summary>
     public class Kc_db : Form {
         /// <summary>
-        /// 最近保存的调拨单：单号、调出和调入仓库名称（byd_print 打印调拨单时读取）。
+        /// 最近保存的调拨单：单号、调出和调入仓库名称（byd_print / cutePrinter 打印调拨单时读取）。
         /// </summary>
         public static string djh = "";
         public static string dcck = "";

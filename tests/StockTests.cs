@@ -33,6 +33,12 @@ namespace Tests
             return name;
         }
 
+        /// <summary>A product as a document line's product list shows it: name and barcode.</summary>
+        static string Line(string product)
+        {
+            return product + " " + product;
+        }
+
         static long Warehouse(string name)
         {
             Scalar("insert into ckxx (ckmc) values (@p0)", name);
@@ -146,7 +152,7 @@ namespace Tests
             {
                 Choose(Ui.Field<ComboBox>(d, "comboBox1"), "st_db_w1");
                 Choose(Ui.Field<ComboBox>(d, "comboBox2"), "st_db_w1");
-                Ui.Field<DataGridView>(d, "dataGridView1").Rows.Add(a, "4");
+                Ui.Field<DataGridView>(d, "dataGridView1").Rows.Add(Line(a), "4");
                 Assert.Equal(new[] { "调出仓库和调入仓库不能相同" }, Ui.Run(() => Ui.Click(d, "buttonX1_Click")));
                 Assert.Equal(10L, Convert.ToInt64(Kc(a, w1)));
 
@@ -170,12 +176,12 @@ namespace Tests
             {
                 Choose(Ui.Field<ComboBox>(f, "comboBox1"), "st_bs_w");
                 DataGridView lines = Ui.Field<DataGridView>(f, "dataGridView1");
-                lines.Rows.Add(a, "3");
+                lines.Rows.Add(Line(a), "3");
                 Ui.Run(() => Ui.Click(f, "buttonX1_Click"));
                 Assert.Equal(7L, Convert.ToInt64(Kc(a, w)));
 
                 Ui.Field<ComboBox>(f, "comboBox4").SelectedIndex = 1;
-                lines.Rows.Add(a, "5");
+                lines.Rows.Add(Line(a), "5");
                 Ui.Run(() => Ui.Click(f, "buttonX1_Click"));
                 Assert.Equal(12L, Convert.ToInt64(Kc(a, w)));
                 Assert.Equal(new object[] { "报损", "报溢" }, Ui.Field<kucunDataSet>(f, "kucunDataSet").bsby_x
@@ -195,8 +201,8 @@ namespace Tests
             {
                 Choose(Ui.Field<ComboBox>(f, "comboBox1"), "st_pr_w");
                 DataGridView lines = Ui.Field<DataGridView>(f, "dataGridView1");
-                lines.Rows.Add(a, "1", "2");
-                lines.Rows.Add(b, "2", "3");
+                lines.Rows.Add(Line(a), "1", "2");
+                lines.Rows.Add(Line(b), "2", "3");
                 Ui.Run(() => Ui.Click(f, "buttonX1_Click"));
                 BindingSource docs = Ui.Field<BindingSource>(f, "bsby_xBindingSource");
                 docs.Position = docs.Find("ckmc", "st_pr_w");
@@ -255,6 +261,7 @@ namespace Tests
         public void Sp_bj_edit_saves_a_new_limit_and_refuses_a_non_number()
         {
             string low = Product("st_bje", zdkc: 10);
+            Scalar("update spxx set jj = 5, sj = 8 where tiaoma = @p0", low);
             using (Sp_bj_edit e = Open(new Sp_bj_edit(low, "", "1", "针", "17")))
             {
                 Ui.Field<TextBox>(e, "textBox8").Text = "abc";
@@ -262,6 +269,7 @@ namespace Tests
                 Assert.Equal(10L, Convert.ToInt64(Scalar("select zdkc from spxx where tiaoma = @p0", low)));
                 Ui.Field<TextBox>(e, "textBox8").Text = "2";
                 Assert.Equal(new[] { "修改成功" }, Ui.Run(() => Ui.Click(e, "buttonX1_Click")));
+                Assert.True(e.IsDisposed);
             }
             Assert.Equal(2L, Convert.ToInt64(Scalar("select zdkc from spxx where tiaoma = @p0", low)));
         }

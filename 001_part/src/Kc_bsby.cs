@@ -66,12 +66,12 @@ namespace 针车进销存网络版 {
             buttonX3_Click(sender, e);
         }
 
-        // 选了商品时单价取其成本价；数量或单价改变时算出金额
-        private void dataGridView1_CellValueChanged(object sender, DataGridViewCellEventArgs e) {
+        // 选了商品而单价空着时单价取其成本价；算出金额
+        private void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e) {
             if (e.RowIndex < 0 || e.ColumnIndex == 3) return;
             DataGridViewRow r = dataGridView1.Rows[e.RowIndex];
-            if (e.ColumnIndex == 0 && Convert.ToString(r.Cells[2].Value) == "") {
-                DataRow[] p = sp.Select("tiaoma = '" + Convert.ToString(r.Cells[0].Value).Replace("'", "''") + "'");
+            if (Convert.ToString(r.Cells[2].Value) == "") {
+                DataRow[] p = sp.Select("mc = '" + Convert.ToString(r.Cells[0].Value).Replace("'", "''") + "'");
                 if (p.Length > 0) r.Cells[2].Value = p[0]["cbj"].ToString();
             }
             decimal sl, dj;
@@ -246,6 +246,7 @@ namespace 针车进销存网络版 {
             this.label2.AutoSize = true;
             this.label2.Location = new Point(220, 15);
             this.label2.Text = "日    期：";
+            this.dateTimePicker1.Format = DateTimePickerFormat.Short;
             this.dateTimePicker1.Location = new Point(290, 11);
             this.dateTimePicker1.Size = new Size(120, 21);
             this.label3.AutoSize = true;
@@ -274,7 +275,7 @@ namespace 针车进销存网络版 {
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.Size = new Size(690, 320);
             this.dataGridView1.TabIndex = 5;
-            this.dataGridView1.CellValueChanged += new DataGridViewCellEventHandler(this.dataGridView1_CellValueChanged);
+            this.dataGridView1.CellEndEdit += new DataGridViewCellEventHandler(this.dataGridView1_CellEndEdit);
             this.spColumn.HeaderText = "商品";
             this.spColumn.Name = "spColumn";
             this.spColumn.Width = 300;
@@ -315,11 +316,13 @@ namespace 针车进销存网络版 {
             this.label6.AutoSize = true;
             this.label6.Location = new Point(12, 15);
             this.label6.Text = "单据日期：";
+            this.dateTimePicker2.Format = DateTimePickerFormat.Short;
             this.dateTimePicker2.Location = new Point(80, 11);
             this.dateTimePicker2.Size = new Size(120, 21);
             this.label7.AutoSize = true;
             this.label7.Location = new Point(207, 15);
             this.label7.Text = "至";
+            this.dateTimePicker3.Format = DateTimePickerFormat.Short;
             this.dateTimePicker3.Location = new Point(230, 11);
             this.dateTimePicker3.Size = new Size(120, 21);
             this.buttonX3.Location = new Point(370, 10);

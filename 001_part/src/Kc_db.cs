@@ -58,6 +58,7 @@ namespace 针车进销存网络版 {
         private void Kc_db_Load(object sender, EventArgs e) {
             fill(comboBox1, "select ID, ckmc from ckxx order by ID", "ckmc", "ID");
             fill(comboBox2, "select ID, ckmc from ckxx order by ID", "ckmc", "ID");
+            if (comboBox2.Items.Count > 1) comboBox2.SelectedIndex = 1;
             fill(comboBox3, "select id, ygmc from ygxx order by id", "ygmc", "id");
             comboBox3.SelectedIndex = -1;
             sp = fill(spColumn);
@@ -136,19 +137,29 @@ namespace 针车进销存网络版 {
         }
 
         /// <summary>
-        /// 明细表中商品列的选项：有条码的商品，显示名称，取值条码。
+        /// 明细表中商品列的选项：有条码的商品，显示并取值“名称 条码”（mc 列）。
         /// </summary>
         internal static DataTable fill(DataGridViewComboBoxColumn col) {
             DataTable t = new DataTable();
             new SqlDataAdapter("select id, spmc, tiaoma, cbj from spxx where tiaoma <> '' order by spmc", lei.Class1.get_SAconn()).Fill(t);
-            col.DisplayMember = "spmc";
-            col.ValueMember = "tiaoma";
+            t.Columns.Add("mc", typeof(string), "spmc + ' ' + tiaoma");
+            col.DisplayMember = "mc";
+            col.ValueMember = "mc";
             col.DataSource = t;
+            // Mono 的列只记下这三项，不交给单元格（单元格的值也总是显示的文字）：单元格模板和已有的行也逐个设定
+            List<DataGridViewCell> cells = new List<DataGridViewCell>();
+            cells.Add(col.CellTemplate);
+            foreach (DataGridViewRow r in col.DataGridView.Rows) cells.Add(r.Cells[col.Index]);
+            foreach (DataGridViewComboBoxCell c in cells) {
+                c.DisplayMember = "mc";
+                c.ValueMember = "mc";
+                c.DataSource = t;
+            }
             return t;
         }
 
         /// <summary>
-        /// 读出明细表的各行（第 1 列商品条码，第 2 列数量，第 3 列单价如有）：返回 tiaoma、spid、sl、dj、zje 各列。
+        /// 读出明细表的各行（第 1 列商品，第 2 列数量，第 3 列单价如有）：返回 tiaoma、spid、sl、dj、zje 各列。
         /// 某行没有商品或数量、或没有一行时给出提示并返回 null。
         /// </summary>
         internal static DataTable read_lines(DataGridView grid, DataTable sp) {
@@ -161,8 +172,7 @@ namespace 针车进销存网络版 {
             t.Columns.Add("zje", typeof(decimal));
             foreach (DataGridViewRow r in grid.Rows) {
                 if (r.IsNewRow) continue;
-                string tiaoma = Convert.ToString(r.Cells[0].Value);
-                DataRow[] p = sp.Select("tiaoma = '" + tiaoma.Replace("'", "''") + "'");
+                DataRow[] p = sp.Select("mc = '" + Convert.ToString(r.Cells[0].Value).Replace("'", "''") + "'");
                 int sl;
                 decimal dj = 0;
                 if (p.Length == 0 || !int.TryParse(Convert.ToString(r.Cells[1].Value), out sl) || sl <= 0
@@ -171,7 +181,7 @@ namespace 针车进销存网络版 {
                     MessageBox.Show("第" + (r.Index + 1) + "行没有商品或数量");
                     return null;
                 }
-                t.Rows.Add(tiaoma, p[0]["id"], sl, dj, dj * sl);
+                t.Rows.Add(p[0]["tiaoma"], p[0]["id"], sl, dj, dj * sl);
             }
             if (t.Rows.Count == 0) {
                 MessageBox.Show("请输入商品和数量");
@@ -306,6 +316,7 @@ namespace 针车进销存网络版 {
             this.label1.AutoSize = true;
             this.label1.Location = new Point(12, 15);
             this.label1.Text = "调拨日期：";
+            this.dateTimePicker1.Format = DateTimePickerFormat.Short;
             this.dateTimePicker1.Location = new Point(80, 11);
             this.dateTimePicker1.Size = new Size(120, 21);
             this.label2.AutoSize = true;
@@ -377,8 +388,10 @@ namespace 针车进销存网络版 {
             this.label7.AutoSize = true;
             this.label7.Location = new Point(207, 15);
             this.label7.Text = "至";
+            this.dateTimePicker2.Format = DateTimePickerFormat.Short;
             this.dateTimePicker2.Location = new Point(80, 11);
             this.dateTimePicker2.Size = new Size(120, 21);
+            this.dateTimePicker3.Format = DateTimePickerFormat.Short;
             this.dateTimePicker3.Location = new Point(230, 11);
             this.dateTimePicker3.Size = new Size(120, 21);
             this.buttonX3.Location = new Point(370, 10);

@@ -1,5 +1,6 @@
 namespace 针车进销存网络版 {
     using System;
+    using System.Data;
     using System.Data.SqlClient;
     using System.Drawing;
     using System.Windows.Forms;
@@ -13,6 +14,7 @@ namespace 针车进销存网络版 {
         private BindingSource kc_tjBindingSource;
         private DataGridView dataGridView1;
         private DataGridViewTextBoxColumn spidColumn;
+        private DataGridViewTextBoxColumn spmcColumn;
         private DataGridViewTextBoxColumn jhslColumn;
         private DataGridViewTextBoxColumn xsslColumn;
         private DataGridViewTextBoxColumn slColumn;
@@ -22,11 +24,20 @@ namespace 针车进销存网络版 {
         public kccs() {
             InitializeComponent();
             this.kucunDataSet.kc_tj.Columns.Add("jhsl", typeof(int), "[sl之总计] + [xssl之总计]");
+            this.kucunDataSet.kc_tj.Columns.Add("spmc", typeof(string));
         }
 
         private void kccs_Load(object sender, EventArgs e) {
             SqlDataAdapter da = new SqlDataAdapter("select * from kc_tj order by spid", lei.Class1.get_SAconn());
             da.Fill(this.kucunDataSet.kc_tj);
+            // 商品名称取自商品资料
+            DataTable sp = new DataTable();
+            new SqlDataAdapter("select id, spmc from spxx", lei.Class1.get_SAconn()).Fill(sp);
+            foreach (DataRow r in this.kucunDataSet.kc_tj.Rows) {
+                DataRow[] p = sp.Select("id = '" + r["spid"].ToString().Replace("'", "''") + "'");
+                if (p.Length > 0) r["spmc"] = p[0]["spmc"];
+            }
+            this.kucunDataSet.kc_tj.AcceptChanges();
         }
 
         protected override void Dispose(bool disposing) {
@@ -42,6 +53,7 @@ namespace 针车进销存网络版 {
             this.kc_tjBindingSource = new BindingSource(this.components);
             this.dataGridView1 = new DataGridView();
             this.spidColumn = new DataGridViewTextBoxColumn();
+            this.spmcColumn = new DataGridViewTextBoxColumn();
             this.jhslColumn = new DataGridViewTextBoxColumn();
             this.xsslColumn = new DataGridViewTextBoxColumn();
             this.slColumn = new DataGridViewTextBoxColumn();
@@ -68,7 +80,7 @@ namespace 针车进销存网络版 {
             this.dataGridView1.AutoGenerateColumns = false;
             this.dataGridView1.BackgroundColor = SystemColors.Window;
             this.dataGridView1.Columns.AddRange(new DataGridViewColumn[] {
-                this.spidColumn, this.jhslColumn, this.xsslColumn, this.slColumn, this.cbjColumn});
+                this.spidColumn, this.spmcColumn, this.jhslColumn, this.xsslColumn, this.slColumn, this.cbjColumn});
             this.dataGridView1.DataSource = this.kc_tjBindingSource;
             this.dataGridView1.Dock = DockStyle.Fill;
             this.dataGridView1.Location = new Point(0, 0);
@@ -76,7 +88,7 @@ namespace 针车进销存网络版 {
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.RowHeadersVisible = false;
             this.dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridView1.Size = new Size(520, 400);
+            this.dataGridView1.Size = new Size(660, 400);
             this.dataGridView1.TabIndex = 0;
             // 
             // spidColumn
@@ -84,6 +96,13 @@ namespace 针车进销存网络版 {
             this.spidColumn.DataPropertyName = "spid";
             this.spidColumn.HeaderText = "商品编号";
             this.spidColumn.Name = "spidColumn";
+            // 
+            // spmcColumn
+            // 
+            this.spmcColumn.DataPropertyName = "spmc";
+            this.spmcColumn.HeaderText = "商品名称";
+            this.spmcColumn.Name = "spmcColumn";
+            this.spmcColumn.Width = 140;
             // 
             // jhslColumn
             // 
@@ -114,7 +133,7 @@ namespace 针车进销存网络版 {
             // 
             this.AutoScaleDimensions = new SizeF(6F, 12F);
             this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(520, 400);
+            this.ClientSize = new Size(660, 400);
             this.Controls.Add(this.dataGridView1);
             this.Name = "kccs";
             this.ShowIcon = false;

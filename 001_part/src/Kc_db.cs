@@ -160,7 +160,7 @@ namespace 针车进销存网络版 {
 
         /// <summary>
         /// 读出明细表的各行（第 1 列商品，第 2 列数量，第 3 列单价如有）：返回 tiaoma、spid、sl、dj、zje 各列。
-        /// 某行没有商品或数量、或没有一行时给出提示并返回 null。
+        /// 某行没有商品或数量（或单价不是数字）、或没有一行时给出提示并返回 null。
         /// </summary>
         internal static DataTable read_lines(DataGridView grid, DataTable sp) {
             grid.EndEdit();
@@ -178,7 +178,7 @@ namespace 针车进销存网络版 {
                 if (p.Length == 0 || !int.TryParse(Convert.ToString(r.Cells[1].Value), out sl) || sl <= 0
                     || (grid.ColumnCount > 2 && Convert.ToString(r.Cells[2].Value).Trim() != ""
                         && !decimal.TryParse(Convert.ToString(r.Cells[2].Value), NumberStyles.Number, CultureInfo.InvariantCulture, out dj))) {
-                    MessageBox.Show("第" + (r.Index + 1) + "行没有商品或数量");
+                    MessageBox.Show("第" + (r.Index + 1) + "行没有商品或数量，或单价不是数字");
                     return null;
                 }
                 t.Rows.Add(p[0]["tiaoma"], p[0]["id"], sl, dj, dj * sl);

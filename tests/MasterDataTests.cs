@@ -11,7 +11,8 @@ namespace Tests
     /// <summary>The master data windows (issue 7), each opened directly as Form1 would open it.</summary>
     public class MasterDataTests
     {
-        static readonly string U = DateTime.Now.Ticks.ToString().Substring(8);
+        // Short: operator names end up in czy columns that kucunDataSet limits to 10 characters.
+        static readonly string U = DateTime.Now.Ticks.ToString().Substring(13);
 
         static object Scalar(string sql, params object[] values)
         {
@@ -198,7 +199,7 @@ namespace Tests
         [Fact]
         public void Caozuo_rights_reach_login_flags_at_the_next_login()
         {
-            string name = "czy" + U;
+            string name = "czy" + U, before = login.czy;
             Caozuo w = new Caozuo();
             var shown = Ui.Run(() =>
             {
@@ -226,8 +227,10 @@ namespace Tests
                 Ui.Click(l, "buttonX1_Click");
             });
             main.Close();
+            string now = login.czy;
+            login.czy = before;
             Assert.Empty(shown);
-            Assert.Equal(name, login.czy);
+            Assert.Equal(name, now);
             Assert.Equal(1, login.khgl);
             Assert.Equal(1, login.xtsz);
             Assert.Equal(0, login.gsxx);
@@ -236,10 +239,11 @@ namespace Tests
         [Fact]
         public void Edit_pass_refuses_a_wrong_old_password_and_takes_a_right_one()
         {
-            string name = "mm" + U;
+            string name = "mm" + U, before = login.czy;
             Scalar("insert into userg (name, pass, quan) values (@p0, 'old', 0)", name);
             login.czy = name;
             Edit_pass w = new Edit_pass("");
+            login.czy = before;
             Action<string, string, string> enter = (o, n, r) =>
             {
                 Ui.Field<TextBox>(w, "textBox1").Text = o;

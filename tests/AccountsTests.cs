@@ -133,7 +133,7 @@ namespace Tests
             Documents("成本", new DateTime(2031, 7, 1));
             Tongji_kccb w = Open<Tongji_kccb>(new DateTime(2031, 7, 1));
             DataSet ds = Ui.Field<DataSet>(w, "kucunDataSet");
-            DataRow jq = ds.Tables["加权计算"].Rows.Cast<DataRow>().Single(r => (string)r["spid"] == "成本A");
+            DataRow jq = ds.Tables["加权计算"].Rows.Cast<DataRow>().Single(r => "成本A".Equals(r["spid"]));
             Assert.Equal("40 4600 115", F(jq, "slz", "zjez", "jq"));
             DataRow m = ds.Tables["月总成本"].Rows.Cast<DataRow>().Single();
             Assert.Equal("2031-07 40 4600 15 3500 2650 850", F(m, "riqi", "cgsl之总计", "cgje之总计", "xssl之总计", "xsje之总计", "xscb之总计", "xslr之总计"));

@@ -204,7 +204,7 @@ namespace Tests
                 lines.Rows.Add(Line(a), "1", "2");
                 lines.Rows.Add(Line(b), "2", "3");
                 Ui.Run(() => Ui.Click(f, "buttonX1_Click"));
-                BindingSource docs = Ui.Field<BindingSource>(f, "bsby_xBindingSource");
+                BindingSource docs = Ui.Field<BindingSource>(f, "danjuBindingSource");
                 docs.Position = docs.Find("ckmc", "st_pr_w");
                 Assert.Equal(2, Ui.Field<DataGridView>(f, "dataGridView3").RowCount);
                 Ui.Run(() => Ui.Click(f, "buttonX4_Click"), w2 => true);

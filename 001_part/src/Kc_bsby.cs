@@ -1,7 +1,6 @@
 namespace 针车进销存网络版 {
     using System;
     using System.Data;
-    using System.Data.SqlClient;
     using System.Drawing;
     using System.Windows.Forms;
 
@@ -9,21 +8,14 @@ namespace 针车进销存网络版 {
     /// 库存报损报溢：报损单 bsd/bssp 减少库存，报溢单 byd/bysp 增加库存（保存同 Kc_db.save_dj）；
     /// 按日期查询报损报溢单 bsby_x 和所选单据的明细 bsby_xiang，并用 byd_print 打印所选单据。
     /// </summary>
-    public class Kc_bsby : Form {
-        private TabControl tabControl1;
-        private TabPage tabPage1;
-        private TabPage tabPage2;
+    public class Kc_bsby : Kc_dj {
         private Label label1;
         private Label label2;
         private Label label3;
         private Label label4;
         private Label label5;
-        private Label label6;
-        private Label label7;
         private ComboBox comboBox4;
         private DateTimePicker dateTimePicker1;
-        private DateTimePicker dateTimePicker2;
-        private DateTimePicker dateTimePicker3;
         private ComboBox comboBox1;
         private ComboBox comboBox3;
         private TextBox textBox1;
@@ -32,8 +24,6 @@ namespace 针车进销存网络版 {
         private DataGridViewTextBoxColumn slColumn;
         private DataGridViewTextBoxColumn djColumn;
         private DataGridViewTextBoxColumn zjeColumn;
-        private DataGridView dataGridView2;
-        private DataGridView dataGridView3;
         private DataGridViewTextBoxColumn spidColumn3;
         private DataGridViewTextBoxColumn spmcColumn3;
         private DataGridViewTextBoxColumn ggxhColumn3;
@@ -43,23 +33,19 @@ namespace 针车进销存网络版 {
         private DataGridViewTextBoxColumn zjeColumn3;
         private DevComponents.DotNetBar.ButtonX buttonX1;
         private DevComponents.DotNetBar.ButtonX buttonX2;
-        private DevComponents.DotNetBar.ButtonX buttonX3;
         private DevComponents.DotNetBar.ButtonX buttonX4;
-        private kucunDataSet kucunDataSet;
-        private BindingSource bsby_xBindingSource;
-        private System.ComponentModel.IContainer components = null;
 
         private DataTable sp;
         private byd_print dy;
 
-        public Kc_bsby() {
+        public Kc_bsby() : base("bsby_x", "riqi", "bsby_xiang", "id") {
             InitializeComponent();
         }
 
         private void Kc_bsby_Load(object sender, EventArgs e) {
             comboBox4.SelectedIndex = 0;
-            Kc_db.fill(comboBox1, "select ID, ckmc from ckxx order by ID", "ckmc", "ID");
-            Kc_db.fill(comboBox3, "select id, ygmc from ygxx order by id", "ygmc", "id");
+            Danju.Choices(comboBox1, "select ID, ckmc from ckxx order by ID", "ID", "ckmc");
+            Danju.Choices(comboBox3, "select id, ygmc from ygxx order by id", "id", "ygmc");
             comboBox3.SelectedIndex = -1;
             sp = Kc_db.fill(spColumn);
             dateTimePicker2.Value = DateTime.Today.AddMonths(-1);
@@ -113,28 +99,9 @@ namespace 针车进销存网络版 {
         }
 
         // 查询报损报溢单
-        private void buttonX3_Click(object sender, EventArgs e) {
-            kucunDataSet.bsby_xiang.Clear();
-            SqlDataAdapter da = new SqlDataAdapter("select * from bsby_x where riqi >= @d1 and riqi < @d2 order by riqi", lei.Class1.get_SAconn());
-            da.SelectCommand.Parameters.AddWithValue("@d1", dateTimePicker2.Value.Date);
-            da.SelectCommand.Parameters.AddWithValue("@d2", dateTimePicker3.Value.Date.AddDays(1));
-            kucunDataSet.bsby_x.Clear();
-            da.Fill(kucunDataSet.bsby_x);
-        }
-
-        // 所选单据的明细
-        private void bsby_xBindingSource_CurrentChanged(object sender, EventArgs e) {
-            kucunDataSet.bsby_xiang.Clear();
-            DataRowView v = bsby_xBindingSource.Current as DataRowView;
-            if (v == null) return;
-            SqlDataAdapter da = new SqlDataAdapter("select * from bsby_xiang where id = @id", lei.Class1.get_SAconn());
-            da.SelectCommand.Parameters.AddWithValue("@id", v["id"].ToString());
-            da.Fill(kucunDataSet.bsby_xiang);
-        }
-
         // 打印所选单据：表头为本公司（Form1.gs_ming、tel、dizhi），明细为 dataGridView3
         private void buttonX4_Click(object sender, EventArgs e) {
-            DataRowView v = bsby_xBindingSource.Current as DataRowView;
+            DataRowView v = danjuBindingSource.Current as DataRowView;
             if (v == null) {
                 MessageBox.Show("请选择要打印的单据");
                 return;
@@ -151,29 +118,14 @@ namespace 针车进销存网络版 {
             dy.Print();
         }
 
-        protected override void Dispose(bool disposing) {
-            if (disposing && components != null) {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent() {
-            this.components = new System.ComponentModel.Container();
-            this.tabControl1 = new TabControl();
-            this.tabPage1 = new TabPage();
-            this.tabPage2 = new TabPage();
             this.label1 = new Label();
             this.label2 = new Label();
             this.label3 = new Label();
             this.label4 = new Label();
             this.label5 = new Label();
-            this.label6 = new Label();
-            this.label7 = new Label();
             this.comboBox4 = new ComboBox();
             this.dateTimePicker1 = new DateTimePicker();
-            this.dateTimePicker2 = new DateTimePicker();
-            this.dateTimePicker3 = new DateTimePicker();
             this.comboBox1 = new ComboBox();
             this.comboBox3 = new ComboBox();
             this.textBox1 = new TextBox();
@@ -182,8 +134,6 @@ namespace 针车进销存网络版 {
             this.slColumn = new DataGridViewTextBoxColumn();
             this.djColumn = new DataGridViewTextBoxColumn();
             this.zjeColumn = new DataGridViewTextBoxColumn();
-            this.dataGridView2 = new DataGridView();
-            this.dataGridView3 = new DataGridView();
             this.spidColumn3 = new DataGridViewTextBoxColumn();
             this.spmcColumn3 = new DataGridViewTextBoxColumn();
             this.ggxhColumn3 = new DataGridViewTextBoxColumn();
@@ -193,28 +143,10 @@ namespace 针车进销存网络版 {
             this.zjeColumn3 = new DataGridViewTextBoxColumn();
             this.buttonX1 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX2 = new DevComponents.DotNetBar.ButtonX();
-            this.buttonX3 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX4 = new DevComponents.DotNetBar.ButtonX();
-            this.kucunDataSet = new kucunDataSet();
-            this.bsby_xBindingSource = new BindingSource(this.components);
-            this.tabControl1.SuspendLayout();
             this.tabPage1.SuspendLayout();
-            this.tabPage2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView3)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.kucunDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsby_xBindingSource)).BeginInit();
             this.SuspendLayout();
-            // 
-            // tabControl1
-            // 
-            this.tabControl1.Controls.Add(this.tabPage1);
-            this.tabControl1.Controls.Add(this.tabPage2);
-            this.tabControl1.Dock = DockStyle.Fill;
-            this.tabControl1.Name = "tabControl1";
-            this.tabControl1.SelectedIndex = 0;
-            this.tabControl1.TabIndex = 0;
             // 
             // tabPage1
             // 
@@ -231,7 +163,6 @@ namespace 针车进销存网络版 {
             this.tabPage1.Controls.Add(this.dataGridView1);
             this.tabPage1.Controls.Add(this.buttonX1);
             this.tabPage1.Controls.Add(this.buttonX2);
-            this.tabPage1.Name = "tabPage1";
             this.tabPage1.Text = "报损报溢开单";
             // 
             // label1 .. label5, comboBox4, dateTimePicker1, comboBox1, comboBox3, textBox1
@@ -301,68 +232,25 @@ namespace 针车进销存网络版 {
             this.buttonX2.Text = "退出";
             this.buttonX2.Click += new EventHandler(this.buttonX2_Click);
             // 
-            // tabPage2
+            // tabPage2: 报损报溢查询
             // 
-            this.tabPage2.Controls.Add(this.label6);
-            this.tabPage2.Controls.Add(this.dateTimePicker2);
-            this.tabPage2.Controls.Add(this.label7);
-            this.tabPage2.Controls.Add(this.dateTimePicker3);
-            this.tabPage2.Controls.Add(this.buttonX3);
             this.tabPage2.Controls.Add(this.buttonX4);
-            this.tabPage2.Controls.Add(this.dataGridView2);
-            this.tabPage2.Controls.Add(this.dataGridView3);
-            this.tabPage2.Name = "tabPage2";
             this.tabPage2.Text = "报损报溢查询";
-            this.label6.AutoSize = true;
-            this.label6.Location = new Point(12, 15);
             this.label6.Text = "单据日期：";
-            this.dateTimePicker2.Format = DateTimePickerFormat.Short;
-            this.dateTimePicker2.Location = new Point(80, 11);
-            this.dateTimePicker2.Size = new Size(120, 21);
-            this.label7.AutoSize = true;
-            this.label7.Location = new Point(207, 15);
-            this.label7.Text = "至";
-            this.dateTimePicker3.Format = DateTimePickerFormat.Short;
-            this.dateTimePicker3.Location = new Point(230, 11);
-            this.dateTimePicker3.Size = new Size(120, 21);
-            this.buttonX3.Location = new Point(370, 10);
-            this.buttonX3.Name = "buttonX3";
-            this.buttonX3.Size = new Size(75, 23);
-            this.buttonX3.Text = "查询";
-            this.buttonX3.Click += new EventHandler(this.buttonX3_Click);
             this.buttonX4.Location = new Point(460, 10);
             this.buttonX4.Name = "buttonX4";
             this.buttonX4.Size = new Size(75, 23);
+            this.buttonX4.TabIndex = 5;
             this.buttonX4.Text = "打印";
             this.buttonX4.Click += new EventHandler(this.buttonX4_Click);
             // 
-            // dataGridView2: 报损报溢单
-            // 
-            this.dataGridView2.AllowUserToAddRows = false;
-            this.dataGridView2.BackgroundColor = SystemColors.Window;
-            this.dataGridView2.DataSource = this.bsby_xBindingSource;
-            this.dataGridView2.Location = new Point(12, 45);
-            this.dataGridView2.Name = "dataGridView2";
-            this.dataGridView2.ReadOnly = true;
-            this.dataGridView2.RowHeadersVisible = false;
-            this.dataGridView2.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridView2.Size = new Size(690, 180);
-            this.dataGridView2.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(Kc_db.headers);
-            // 
             // dataGridView3: 所选单据的明细（打印的就是这张表）
             // 
-            this.dataGridView3.AllowUserToAddRows = false;
             this.dataGridView3.AutoGenerateColumns = false;
-            this.dataGridView3.BackgroundColor = SystemColors.Window;
             this.dataGridView3.Columns.AddRange(new DataGridViewColumn[] {
                 this.spidColumn3, this.spmcColumn3, this.ggxhColumn3, this.dwColumn3, this.slColumn3, this.djColumn3, this.zjeColumn3});
             this.dataGridView3.DataMember = "bsby_xiang";
             this.dataGridView3.DataSource = this.kucunDataSet;
-            this.dataGridView3.Location = new Point(12, 235);
-            this.dataGridView3.Name = "dataGridView3";
-            this.dataGridView3.ReadOnly = true;
-            this.dataGridView3.RowHeadersVisible = false;
-            this.dataGridView3.Size = new Size(690, 190);
             this.spidColumn3.DataPropertyName = "spid";
             this.spidColumn3.HeaderText = "商品编号";
             this.spidColumn3.Width = 90;
@@ -387,17 +275,6 @@ namespace 针车进销存网络版 {
             this.zjeColumn3.HeaderText = "金额";
             this.zjeColumn3.Width = 80;
             // 
-            // kucunDataSet
-            // 
-            this.kucunDataSet.DataSetName = "kucunDataSet";
-            this.kucunDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
-            // 
-            // bsby_xBindingSource
-            // 
-            this.bsby_xBindingSource.DataMember = "bsby_x";
-            this.bsby_xBindingSource.DataSource = this.kucunDataSet;
-            this.bsby_xBindingSource.CurrentChanged += new EventHandler(this.bsby_xBindingSource_CurrentChanged);
-            // 
             // Kc_bsby
             // 
             this.AutoScaleDimensions = new SizeF(6F, 12F);
@@ -406,20 +283,11 @@ namespace 针车进销存网络版 {
             this.ClientSize = new Size(724, 470);
             this.Controls.Add(this.tabControl1);
             this.Name = "Kc_bsby";
-            this.ShowIcon = false;
-            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "库存报损报溢";
             this.Load += new EventHandler(this.Kc_bsby_Load);
-            this.tabControl1.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.tabPage1.PerformLayout();
-            this.tabPage2.ResumeLayout(false);
-            this.tabPage2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView3)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.kucunDataSet)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.bsby_xBindingSource)).EndInit();
             this.ResumeLayout(false);
         }
     }

@@ -8,11 +8,194 @@ namespace 针车进销存网络版 {
     using System.Windows.Forms;
 
     /// <summary>
+    /// 库存单据窗口（Kc_db 调拨、Kc_bsby 报损报溢）共用的部分：两页的 tabControl1，
+    /// 第二页按日期查询单据（视图 x，日期列 riqi）并列出所选单据的明细（视图 xiang，单号列 xiang_id）。
+    /// 开单页的控件、查询页的标题和明细表的列由各窗口给出。
+    /// </summary>
+    public class Kc_dj : Form {
+        protected TabControl tabControl1;
+        protected TabPage tabPage1;
+        protected TabPage tabPage2;
+        protected Label label6;
+        protected Label label7;
+        protected DateTimePicker dateTimePicker2;
+        protected DateTimePicker dateTimePicker3;
+        protected DataGridView dataGridView2;
+        protected DataGridView dataGridView3;
+        protected DevComponents.DotNetBar.ButtonX buttonX3;
+        protected kucunDataSet kucunDataSet;
+        protected BindingSource danjuBindingSource;
+        private System.ComponentModel.IContainer components = null;
+
+        private string x;
+        private string riqi;
+        private string xiang;
+        private string xiang_id;
+
+        protected Kc_dj(string x, string riqi, string xiang, string xiang_id) {
+            this.x = x;
+            this.riqi = riqi;
+            this.xiang = xiang;
+            this.xiang_id = xiang_id;
+            InitializeComponent();
+        }
+
+        // 查询单据
+        protected void buttonX3_Click(object sender, EventArgs e) {
+            kucunDataSet.Tables[xiang].Clear();
+            Danju.FillRange(kucunDataSet.Tables[x], x, riqi, dateTimePicker2.Value, dateTimePicker3.Value);
+        }
+
+        // 所选单据的明细
+        private void danjuBindingSource_CurrentChanged(object sender, EventArgs e) {
+            DataRowView v = danjuBindingSource.Current as DataRowView;
+            if (v == null) kucunDataSet.Tables[xiang].Clear();
+            else Danju.Fill(kucunDataSet.Tables[xiang], "select * from " + xiang + " where " + xiang_id + " = @id", "@id", v["id"].ToString());
+        }
+
+        protected override void Dispose(bool disposing) {
+            if (disposing && components != null) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent() {
+            this.components = new System.ComponentModel.Container();
+            this.tabControl1 = new TabControl();
+            this.tabPage1 = new TabPage();
+            this.tabPage2 = new TabPage();
+            this.label6 = new Label();
+            this.label7 = new Label();
+            this.dateTimePicker2 = new DateTimePicker();
+            this.dateTimePicker3 = new DateTimePicker();
+            this.dataGridView2 = new DataGridView();
+            this.dataGridView3 = new DataGridView();
+            this.buttonX3 = new DevComponents.DotNetBar.ButtonX();
+            this.kucunDataSet = new kucunDataSet();
+            this.danjuBindingSource = new BindingSource(this.components);
+            this.tabControl1.SuspendLayout();
+            this.tabPage2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView2)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView3)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.kucunDataSet)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.danjuBindingSource)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // tabControl1
+            // 
+            this.tabControl1.Controls.Add(this.tabPage1);
+            this.tabControl1.Controls.Add(this.tabPage2);
+            this.tabControl1.Dock = DockStyle.Fill;
+            this.tabControl1.Name = "tabControl1";
+            this.tabControl1.SelectedIndex = 0;
+            this.tabControl1.TabIndex = 0;
+            // 
+            // tabPage1（开单页的控件由各窗口加入）
+            // 
+            this.tabPage1.Name = "tabPage1";
+            // 
+            // tabPage2
+            // 
+            this.tabPage2.Controls.Add(this.label6);
+            this.tabPage2.Controls.Add(this.dateTimePicker2);
+            this.tabPage2.Controls.Add(this.label7);
+            this.tabPage2.Controls.Add(this.dateTimePicker3);
+            this.tabPage2.Controls.Add(this.buttonX3);
+            this.tabPage2.Controls.Add(this.dataGridView2);
+            this.tabPage2.Controls.Add(this.dataGridView3);
+            this.tabPage2.Name = "tabPage2";
+            this.label6.AutoSize = true;
+            this.label6.Location = new Point(12, 15);
+            this.label7.AutoSize = true;
+            this.label7.Location = new Point(207, 15);
+            this.label7.Text = "至";
+            this.dateTimePicker2.Format = DateTimePickerFormat.Short;
+            this.dateTimePicker2.Location = new Point(80, 11);
+            this.dateTimePicker2.Size = new Size(120, 21);
+            this.dateTimePicker3.Format = DateTimePickerFormat.Short;
+            this.dateTimePicker3.Location = new Point(230, 11);
+            this.dateTimePicker3.Size = new Size(120, 21);
+            this.buttonX3.Location = new Point(370, 10);
+            this.buttonX3.Name = "buttonX3";
+            this.buttonX3.Size = new Size(75, 23);
+            this.buttonX3.Text = "查询";
+            this.buttonX3.Click += new EventHandler(this.buttonX3_Click);
+            // 
+            // dataGridView2: 单据
+            // 
+            this.dataGridView2.AllowUserToAddRows = false;
+            this.dataGridView2.BackgroundColor = SystemColors.Window;
+            this.dataGridView2.DataSource = this.danjuBindingSource;
+            this.dataGridView2.Location = new Point(12, 45);
+            this.dataGridView2.Name = "dataGridView2";
+            this.dataGridView2.ReadOnly = true;
+            this.dataGridView2.RowHeadersVisible = false;
+            this.dataGridView2.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            this.dataGridView2.Size = new Size(690, 180);
+            this.dataGridView2.TabIndex = 6;
+            this.dataGridView2.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(Kc_dj.headers);
+            // 
+            // dataGridView3: 所选单据的明细（绑定由各窗口给出）
+            // 
+            this.dataGridView3.AllowUserToAddRows = false;
+            this.dataGridView3.BackgroundColor = SystemColors.Window;
+            this.dataGridView3.Location = new Point(12, 235);
+            this.dataGridView3.Name = "dataGridView3";
+            this.dataGridView3.ReadOnly = true;
+            this.dataGridView3.RowHeadersVisible = false;
+            this.dataGridView3.Size = new Size(690, 190);
+            this.dataGridView3.TabIndex = 7;
+            // 
+            // kucunDataSet
+            // 
+            this.kucunDataSet.DataSetName = "kucunDataSet";
+            this.kucunDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
+            // 
+            // danjuBindingSource
+            // 
+            this.danjuBindingSource.DataMember = this.x;
+            this.danjuBindingSource.DataSource = this.kucunDataSet;
+            this.danjuBindingSource.CurrentChanged += new EventHandler(this.danjuBindingSource_CurrentChanged);
+            // 
+            // Kc_dj（tabControl1 由各窗口放入，大小、标题和缩放也由各窗口给出）
+            // 
+            this.Name = "Kc_dj";
+            this.ShowIcon = false;
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.tabControl1.ResumeLayout(false);
+            this.tabPage2.ResumeLayout(false);
+            this.tabPage2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView2)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView3)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.kucunDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.danjuBindingSource)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        /// <summary>
+        /// 查询表的列标题：视图列名换成中文，不显示的列隐藏。
+        /// </summary>
+        internal static void headers(object sender, DataGridViewBindingCompleteEventArgs e) {
+            foreach (DataGridViewColumn c in ((DataGridView)sender).Columns) {
+                int i = Array.IndexOf(names, c.DataPropertyName);
+                if (i < 0) c.Visible = false;
+                else c.HeaderText = names[i + 1];
+            }
+        }
+
+        private static readonly string[] names = {
+            "id", "单号", "dbid", "单号", "riqi", "日期", "dbrq", "日期", "lx", "类型", "ckmc", "仓库", "ygmc", "经办人",
+            "czy", "操作员", "bz", "备注", "spid", "商品编号", "spmc", "商品名称", "ggxh", "规格型号", "dw", "单位",
+            "sl", "数量", "dj", "单价", "zje", "金额" };
+    }
+
+    /// <summary>
     /// 库存调拨：把商品从调出仓库（dcck）调入另一个仓库（drck），写调拨单 kcdbd 和明细 dbsp；
     /// 按日期查询调拨单 db_x 和所选单据的明细 db_xiang。
     /// 这里的 save_dj 也保存报损、报溢单（Kc_bsby）。
     /// </summary>
-    public class Kc_db : Form {
+    public class Kc_db : Kc_dj {
         /// <summary>
         /// 最近保存的调拨单：单号、调出和调入仓库名称（byd_print / cutePrinter 打印调拨单时读取）。
         /// </summary>
@@ -20,19 +203,12 @@ namespace 针车进销存网络版 {
         public static string dcck = "";
         public static string drck = "";
 
-        private TabControl tabControl1;
-        private TabPage tabPage1;
-        private TabPage tabPage2;
         private Label label1;
         private Label label2;
         private Label label3;
         private Label label4;
         private Label label5;
-        private Label label6;
-        private Label label7;
         private DateTimePicker dateTimePicker1;
-        private DateTimePicker dateTimePicker2;
-        private DateTimePicker dateTimePicker3;
         private ComboBox comboBox1;
         private ComboBox comboBox2;
         private ComboBox comboBox3;
@@ -40,26 +216,20 @@ namespace 针车进销存网络版 {
         private DataGridView dataGridView1;
         private DataGridViewComboBoxColumn spColumn;
         private DataGridViewTextBoxColumn slColumn;
-        private DataGridView dataGridView2;
-        private DataGridView dataGridView3;
         private DevComponents.DotNetBar.ButtonX buttonX1;
         private DevComponents.DotNetBar.ButtonX buttonX2;
-        private DevComponents.DotNetBar.ButtonX buttonX3;
-        private kucunDataSet kucunDataSet;
-        private BindingSource db_xBindingSource;
-        private System.ComponentModel.IContainer components = null;
 
         private DataTable sp;
 
-        public Kc_db() {
+        public Kc_db() : base("db_x", "dbrq", "db_xiang", "dbid") {
             InitializeComponent();
         }
 
         private void Kc_db_Load(object sender, EventArgs e) {
-            fill(comboBox1, "select ID, ckmc from ckxx order by ID", "ckmc", "ID");
-            fill(comboBox2, "select ID, ckmc from ckxx order by ID", "ckmc", "ID");
+            Danju.Choices(comboBox1, "select ID, ckmc from ckxx order by ID", "ID", "ckmc");
+            Danju.Choices(comboBox2, "select ID, ckmc from ckxx order by ID", "ID", "ckmc");
             if (comboBox2.Items.Count > 1) comboBox2.SelectedIndex = 1;
-            fill(comboBox3, "select id, ygmc from ygxx order by id", "ygmc", "id");
+            Danju.Choices(comboBox3, "select id, ygmc from ygxx order by id", "id", "ygmc");
             comboBox3.SelectedIndex = -1;
             sp = fill(spColumn);
             dateTimePicker2.Value = DateTime.Today.AddMonths(-1);
@@ -102,38 +272,6 @@ namespace 针车进销存网络版 {
 
         private void buttonX2_Click(object sender, EventArgs e) {
             this.Close();
-        }
-
-        // 查询调拨单
-        private void buttonX3_Click(object sender, EventArgs e) {
-            kucunDataSet.db_xiang.Clear();
-            SqlDataAdapter da = new SqlDataAdapter("select * from db_x where dbrq >= @d1 and dbrq < @d2 order by dbrq", lei.Class1.get_SAconn());
-            da.SelectCommand.Parameters.AddWithValue("@d1", dateTimePicker2.Value.Date);
-            da.SelectCommand.Parameters.AddWithValue("@d2", dateTimePicker3.Value.Date.AddDays(1));
-            kucunDataSet.db_x.Clear();
-            da.Fill(kucunDataSet.db_x);
-        }
-
-        // 所选调拨单的明细
-        private void db_xBindingSource_CurrentChanged(object sender, EventArgs e) {
-            kucunDataSet.db_xiang.Clear();
-            DataRowView v = db_xBindingSource.Current as DataRowView;
-            if (v == null) return;
-            SqlDataAdapter da = new SqlDataAdapter("select * from db_xiang where dbid = @id", lei.Class1.get_SAconn());
-            da.SelectCommand.Parameters.AddWithValue("@id", v["id"].ToString());
-            da.Fill(kucunDataSet.db_xiang);
-        }
-
-        /// <summary>
-        /// 下拉框的选项：sql 查出的表，显示 display 列，取值 value 列。
-        /// </summary>
-        internal static DataTable fill(ComboBox cb, string sql, string display, string value) {
-            DataTable t = new DataTable();
-            new SqlDataAdapter(sql, lei.Class1.get_SAconn()).Fill(t);
-            cb.DisplayMember = display;
-            cb.ValueMember = value;
-            cb.DataSource = t;
-            return t;
         }
 
         /// <summary>
@@ -238,28 +376,13 @@ namespace 针车进销存网络版 {
             cmd.ExecuteNonQuery();
         }
 
-        protected override void Dispose(bool disposing) {
-            if (disposing && components != null) {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent() {
-            this.components = new System.ComponentModel.Container();
-            this.tabControl1 = new TabControl();
-            this.tabPage1 = new TabPage();
-            this.tabPage2 = new TabPage();
             this.label1 = new Label();
             this.label2 = new Label();
             this.label3 = new Label();
             this.label4 = new Label();
             this.label5 = new Label();
-            this.label6 = new Label();
-            this.label7 = new Label();
             this.dateTimePicker1 = new DateTimePicker();
-            this.dateTimePicker2 = new DateTimePicker();
-            this.dateTimePicker3 = new DateTimePicker();
             this.comboBox1 = new ComboBox();
             this.comboBox2 = new ComboBox();
             this.comboBox3 = new ComboBox();
@@ -267,31 +390,11 @@ namespace 针车进销存网络版 {
             this.dataGridView1 = new DataGridView();
             this.spColumn = new DataGridViewComboBoxColumn();
             this.slColumn = new DataGridViewTextBoxColumn();
-            this.dataGridView2 = new DataGridView();
-            this.dataGridView3 = new DataGridView();
             this.buttonX1 = new DevComponents.DotNetBar.ButtonX();
             this.buttonX2 = new DevComponents.DotNetBar.ButtonX();
-            this.buttonX3 = new DevComponents.DotNetBar.ButtonX();
-            this.kucunDataSet = new kucunDataSet();
-            this.db_xBindingSource = new BindingSource(this.components);
-            this.tabControl1.SuspendLayout();
             this.tabPage1.SuspendLayout();
-            this.tabPage2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView3)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.kucunDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.db_xBindingSource)).BeginInit();
             this.SuspendLayout();
-            // 
-            // tabControl1
-            // 
-            this.tabControl1.Controls.Add(this.tabPage1);
-            this.tabControl1.Controls.Add(this.tabPage2);
-            this.tabControl1.Dock = DockStyle.Fill;
-            this.tabControl1.Name = "tabControl1";
-            this.tabControl1.SelectedIndex = 0;
-            this.tabControl1.TabIndex = 0;
             // 
             // tabPage1
             // 
@@ -308,7 +411,6 @@ namespace 针车进销存网络版 {
             this.tabPage1.Controls.Add(this.dataGridView1);
             this.tabPage1.Controls.Add(this.buttonX1);
             this.tabPage1.Controls.Add(this.buttonX2);
-            this.tabPage1.Name = "tabPage1";
             this.tabPage1.Text = "调拨开单";
             // 
             // label1 .. label5, dateTimePicker1, comboBox1..3, textBox1
@@ -371,71 +473,13 @@ namespace 针车进销存网络版 {
             this.buttonX2.Text = "退出";
             this.buttonX2.Click += new EventHandler(this.buttonX2_Click);
             // 
-            // tabPage2
+            // tabPage2: 调拨查询
             // 
-            this.tabPage2.Controls.Add(this.label6);
-            this.tabPage2.Controls.Add(this.label7);
-            this.tabPage2.Controls.Add(this.dateTimePicker2);
-            this.tabPage2.Controls.Add(this.dateTimePicker3);
-            this.tabPage2.Controls.Add(this.buttonX3);
-            this.tabPage2.Controls.Add(this.dataGridView2);
-            this.tabPage2.Controls.Add(this.dataGridView3);
-            this.tabPage2.Name = "tabPage2";
             this.tabPage2.Text = "调拨查询";
-            this.label6.AutoSize = true;
-            this.label6.Location = new Point(12, 15);
             this.label6.Text = "调拨日期：";
-            this.label7.AutoSize = true;
-            this.label7.Location = new Point(207, 15);
-            this.label7.Text = "至";
-            this.dateTimePicker2.Format = DateTimePickerFormat.Short;
-            this.dateTimePicker2.Location = new Point(80, 11);
-            this.dateTimePicker2.Size = new Size(120, 21);
-            this.dateTimePicker3.Format = DateTimePickerFormat.Short;
-            this.dateTimePicker3.Location = new Point(230, 11);
-            this.dateTimePicker3.Size = new Size(120, 21);
-            this.buttonX3.Location = new Point(370, 10);
-            this.buttonX3.Name = "buttonX3";
-            this.buttonX3.Size = new Size(75, 23);
-            this.buttonX3.Text = "查询";
-            this.buttonX3.Click += new EventHandler(this.buttonX3_Click);
-            // 
-            // dataGridView2: 调拨单
-            // 
-            this.dataGridView2.AllowUserToAddRows = false;
-            this.dataGridView2.BackgroundColor = SystemColors.Window;
-            this.dataGridView2.DataSource = this.db_xBindingSource;
-            this.dataGridView2.Location = new Point(12, 45);
-            this.dataGridView2.Name = "dataGridView2";
-            this.dataGridView2.ReadOnly = true;
-            this.dataGridView2.RowHeadersVisible = false;
-            this.dataGridView2.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridView2.Size = new Size(690, 180);
-            this.dataGridView2.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(Kc_db.headers);
-            // 
-            // dataGridView3: 所选单据的明细
-            // 
-            this.dataGridView3.AllowUserToAddRows = false;
-            this.dataGridView3.BackgroundColor = SystemColors.Window;
             this.dataGridView3.DataMember = "db_xiang";
             this.dataGridView3.DataSource = this.kucunDataSet;
-            this.dataGridView3.Location = new Point(12, 235);
-            this.dataGridView3.Name = "dataGridView3";
-            this.dataGridView3.ReadOnly = true;
-            this.dataGridView3.RowHeadersVisible = false;
-            this.dataGridView3.Size = new Size(690, 190);
-            this.dataGridView3.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(Kc_db.headers);
-            // 
-            // kucunDataSet
-            // 
-            this.kucunDataSet.DataSetName = "kucunDataSet";
-            this.kucunDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
-            // 
-            // db_xBindingSource
-            // 
-            this.db_xBindingSource.DataMember = "db_x";
-            this.db_xBindingSource.DataSource = this.kucunDataSet;
-            this.db_xBindingSource.CurrentChanged += new EventHandler(this.db_xBindingSource_CurrentChanged);
+            this.dataGridView3.DataBindingComplete += new DataGridViewBindingCompleteEventHandler(Kc_dj.headers);
             // 
             // Kc_db
             // 
@@ -445,37 +489,12 @@ namespace 针车进销存网络版 {
             this.ClientSize = new Size(724, 470);
             this.Controls.Add(this.tabControl1);
             this.Name = "Kc_db";
-            this.ShowIcon = false;
-            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "库存调拨";
             this.Load += new EventHandler(this.Kc_db_Load);
-            this.tabControl1.ResumeLayout(false);
             this.tabPage1.ResumeLayout(false);
             this.tabPage1.PerformLayout();
-            this.tabPage2.ResumeLayout(false);
-            this.tabPage2.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView3)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.kucunDataSet)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.db_xBindingSource)).EndInit();
             this.ResumeLayout(false);
         }
-
-        /// <summary>
-        /// 查询表的列标题：视图列名换成中文，不显示的列隐藏。
-        /// </summary>
-        internal static void headers(object sender, DataGridViewBindingCompleteEventArgs e) {
-            foreach (DataGridViewColumn c in ((DataGridView)sender).Columns) {
-                int i = Array.IndexOf(names, c.DataPropertyName);
-                if (i < 0) c.Visible = false;
-                else c.HeaderText = names[i + 1];
-            }
-        }
-
-        private static readonly string[] names = {
-            "id", "单号", "dbid", "单号", "riqi", "日期", "dbrq", "日期", "lx", "类型", "ckmc", "仓库", "ygmc", "经办人",
-            "czy", "操作员", "bz", "备注", "spid", "商品编号", "spmc", "商品名称", "ggxh", "规格型号", "dw", "单位",
-            "sl", "数量", "dj", "单价", "zje", "金额" };
     }
 }

@@ -5,29 +5,29 @@ namespace 针车进销存网络版 {
     using System.Windows.Forms;
 
     /// <summary>
-    /// 库存查询：各仓库每种商品的数量、成本价和库存金额（视图 kucun_m）。
+    /// 只读的库存列表窗口（Kucun、kccs、Kucun_baoj）共用的部分：铺满窗口的只读表 dataGridView1，
+    /// 绑定 kucunDataSet 中的表 biao，打开窗口时用 sql 填入。表的列、窗口大小和标题由各窗口给出。
     /// </summary>
-    public class Kucun : Form {
-        private kucunDataSet kucunDataSet;
-        private BindingSource kucun_mBindingSource;
-        private DataGridView dataGridView1;
-        private DataGridViewTextBoxColumn ckmcColumn;
-        private DataGridViewTextBoxColumn idColumn;
-        private DataGridViewTextBoxColumn spmcColumn;
-        private DataGridViewTextBoxColumn ggxhColumn;
-        private DataGridViewTextBoxColumn dwColumn;
-        private DataGridViewTextBoxColumn slColumn;
-        private DataGridViewTextBoxColumn kc_cbjColumn;
-        private DataGridViewTextBoxColumn kczjColumn;
+    public class Kucun_liebiao : Form {
+        protected kucunDataSet kucunDataSet;
+        protected BindingSource liebiaoBindingSource;
+        protected DataGridView dataGridView1;
         private System.ComponentModel.IContainer components = null;
 
-        public Kucun() {
+        private string biao;
+        private string sql;
+
+        protected Kucun_liebiao(string biao, string sql) {
+            this.biao = biao;
+            this.sql = sql;
             InitializeComponent();
         }
 
-        private void Kucun_Load(object sender, EventArgs e) {
-            SqlDataAdapter da = new SqlDataAdapter("select * from kucun_m order by spmc, ck", lei.Class1.get_SAconn());
-            da.Fill(this.kucunDataSet.kucun_m);
+        // 列出（重新列出时先清空）
+        protected virtual void liebiao_Load(object sender, EventArgs e) {
+            kucunDataSet.Tables[biao].Clear();
+            SqlDataAdapter da = new SqlDataAdapter(sql, lei.Class1.get_SAconn());
+            da.Fill(kucunDataSet.Tables[biao]);
         }
 
         protected override void Dispose(bool disposing) {
@@ -40,18 +40,10 @@ namespace 针车进销存网络版 {
         private void InitializeComponent() {
             this.components = new System.ComponentModel.Container();
             this.kucunDataSet = new kucunDataSet();
-            this.kucun_mBindingSource = new BindingSource(this.components);
+            this.liebiaoBindingSource = new BindingSource(this.components);
             this.dataGridView1 = new DataGridView();
-            this.ckmcColumn = new DataGridViewTextBoxColumn();
-            this.idColumn = new DataGridViewTextBoxColumn();
-            this.spmcColumn = new DataGridViewTextBoxColumn();
-            this.ggxhColumn = new DataGridViewTextBoxColumn();
-            this.dwColumn = new DataGridViewTextBoxColumn();
-            this.slColumn = new DataGridViewTextBoxColumn();
-            this.kc_cbjColumn = new DataGridViewTextBoxColumn();
-            this.kczjColumn = new DataGridViewTextBoxColumn();
             ((System.ComponentModel.ISupportInitialize)(this.kucunDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.kucun_mBindingSource)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.liebiaoBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
             this.SuspendLayout();
             // 
@@ -60,29 +52,73 @@ namespace 针车进销存网络版 {
             this.kucunDataSet.DataSetName = "kucunDataSet";
             this.kucunDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
             // 
-            // kucun_mBindingSource
+            // liebiaoBindingSource
             // 
-            this.kucun_mBindingSource.DataMember = "kucun_m";
-            this.kucun_mBindingSource.DataSource = this.kucunDataSet;
+            this.liebiaoBindingSource.DataMember = this.biao;
+            this.liebiaoBindingSource.DataSource = this.kucunDataSet;
             // 
-            // dataGridView1
+            // dataGridView1（列由各窗口加入）
             // 
             this.dataGridView1.AllowUserToAddRows = false;
             this.dataGridView1.AllowUserToDeleteRows = false;
             this.dataGridView1.AutoGenerateColumns = false;
             this.dataGridView1.BackgroundColor = SystemColors.Window;
-            this.dataGridView1.Columns.AddRange(new DataGridViewColumn[] {
-                this.ckmcColumn, this.idColumn, this.spmcColumn, this.ggxhColumn,
-                this.dwColumn, this.slColumn, this.kc_cbjColumn, this.kczjColumn});
-            this.dataGridView1.DataSource = this.kucun_mBindingSource;
+            this.dataGridView1.DataSource = this.liebiaoBindingSource;
             this.dataGridView1.Dock = DockStyle.Fill;
-            this.dataGridView1.Location = new Point(0, 0);
             this.dataGridView1.Name = "dataGridView1";
             this.dataGridView1.ReadOnly = true;
             this.dataGridView1.RowHeadersVisible = false;
             this.dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridView1.Size = new Size(760, 420);
             this.dataGridView1.TabIndex = 0;
+            // 
+            // Kucun_liebiao（大小和标题由各窗口给出，缩放也在那里）
+            // 
+            this.Controls.Add(this.dataGridView1);
+            this.Name = "Kucun_liebiao";
+            this.ShowIcon = false;
+            this.StartPosition = FormStartPosition.CenterScreen;
+            this.Load += new EventHandler(this.liebiao_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.kucunDataSet)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.liebiaoBindingSource)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
+            this.ResumeLayout(false);
+        }
+    }
+
+    /// <summary>
+    /// 库存查询：各仓库每种商品的数量、成本价和库存金额（视图 kucun_m）。
+    /// </summary>
+    public class Kucun : Kucun_liebiao {
+        private DataGridViewTextBoxColumn ckmcColumn;
+        private DataGridViewTextBoxColumn idColumn;
+        private DataGridViewTextBoxColumn spmcColumn;
+        private DataGridViewTextBoxColumn ggxhColumn;
+        private DataGridViewTextBoxColumn dwColumn;
+        private DataGridViewTextBoxColumn slColumn;
+        private DataGridViewTextBoxColumn kc_cbjColumn;
+        private DataGridViewTextBoxColumn kczjColumn;
+
+        public Kucun() : base("kucun_m", "select * from kucun_m order by spmc, ck") {
+            InitializeComponent();
+        }
+
+        private void InitializeComponent() {
+            this.ckmcColumn = new DataGridViewTextBoxColumn();
+            this.idColumn = new DataGridViewTextBoxColumn();
+            this.spmcColumn = new DataGridViewTextBoxColumn();
+            this.ggxhColumn = new DataGridViewTextBoxColumn();
+            this.dwColumn = new DataGridViewTextBoxColumn();
+            this.slColumn = new DataGridViewTextBoxColumn();
+            this.kc_cbjColumn = new DataGridViewTextBoxColumn();
+            this.kczjColumn = new DataGridViewTextBoxColumn();
+            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // dataGridView1
+            // 
+            this.dataGridView1.Columns.AddRange(new DataGridViewColumn[] {
+                this.ckmcColumn, this.idColumn, this.spmcColumn, this.ggxhColumn,
+                this.dwColumn, this.slColumn, this.kc_cbjColumn, this.kczjColumn});
             // 
             // ckmcColumn
             // 
@@ -143,14 +179,8 @@ namespace 针车进销存网络版 {
             this.AutoScaleDimensions = new SizeF(6F, 12F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(760, 420);
-            this.Controls.Add(this.dataGridView1);
             this.Name = "Kucun";
-            this.ShowIcon = false;
-            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "库存查询";
-            this.Load += new EventHandler(this.Kucun_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.kucunDataSet)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.kucun_mBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
             this.ResumeLayout(false);
         }

@@ -32,7 +32,7 @@ namespace 针车进销存网络版 {
         }
 
         private void Kucun_pd_Load(object sender, EventArgs e) {
-            Kc_db.fill(comboBox1, "select ID, ckmc from ckxx order by ID", "ckmc", "ID");
+            Danju.Choices(comboBox1, "select ID, ckmc from ckxx order by ID", "ID", "ckmc");
             comboBox1.SelectedIndexChanged += new EventHandler(this.comboBox1_SelectedIndexChanged);
             comboBox1_SelectedIndexChanged(sender, e);
         }

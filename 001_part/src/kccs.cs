@@ -9,27 +9,22 @@ namespace 针车进销存网络版 {
     /// 进销存管理：每种商品的进货、销售和库存数量（视图 kc_tj，各仓库合计）；
     /// 进货数量为库存加已销售。
     /// </summary>
-    public class kccs : Form {
-        private kucunDataSet kucunDataSet;
-        private BindingSource kc_tjBindingSource;
-        private DataGridView dataGridView1;
+    public class kccs : Kucun_liebiao {
         private DataGridViewTextBoxColumn spidColumn;
         private DataGridViewTextBoxColumn spmcColumn;
         private DataGridViewTextBoxColumn jhslColumn;
         private DataGridViewTextBoxColumn xsslColumn;
         private DataGridViewTextBoxColumn slColumn;
         private DataGridViewTextBoxColumn cbjColumn;
-        private System.ComponentModel.IContainer components = null;
 
-        public kccs() {
+        public kccs() : base("kc_tj", "select * from kc_tj order by spid") {
             InitializeComponent();
             this.kucunDataSet.kc_tj.Columns.Add("jhsl", typeof(int), "[sl之总计] + [xssl之总计]");
             this.kucunDataSet.kc_tj.Columns.Add("spmc", typeof(string));
         }
 
-        private void kccs_Load(object sender, EventArgs e) {
-            SqlDataAdapter da = new SqlDataAdapter("select * from kc_tj order by spid", lei.Class1.get_SAconn());
-            da.Fill(this.kucunDataSet.kc_tj);
+        protected override void liebiao_Load(object sender, EventArgs e) {
+            base.liebiao_Load(sender, e);
             // 商品名称取自商品资料
             DataTable sp = new DataTable();
             new SqlDataAdapter("select id, spmc from spxx", lei.Class1.get_SAconn()).Fill(sp);
@@ -40,56 +35,20 @@ namespace 针车进销存网络版 {
             this.kucunDataSet.kc_tj.AcceptChanges();
         }
 
-        protected override void Dispose(bool disposing) {
-            if (disposing && components != null) {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
         private void InitializeComponent() {
-            this.components = new System.ComponentModel.Container();
-            this.kucunDataSet = new kucunDataSet();
-            this.kc_tjBindingSource = new BindingSource(this.components);
-            this.dataGridView1 = new DataGridView();
             this.spidColumn = new DataGridViewTextBoxColumn();
             this.spmcColumn = new DataGridViewTextBoxColumn();
             this.jhslColumn = new DataGridViewTextBoxColumn();
             this.xsslColumn = new DataGridViewTextBoxColumn();
             this.slColumn = new DataGridViewTextBoxColumn();
             this.cbjColumn = new DataGridViewTextBoxColumn();
-            ((System.ComponentModel.ISupportInitialize)(this.kucunDataSet)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.kc_tjBindingSource)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
             this.SuspendLayout();
             // 
-            // kucunDataSet
-            // 
-            this.kucunDataSet.DataSetName = "kucunDataSet";
-            this.kucunDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
-            // 
-            // kc_tjBindingSource
-            // 
-            this.kc_tjBindingSource.DataMember = "kc_tj";
-            this.kc_tjBindingSource.DataSource = this.kucunDataSet;
-            // 
             // dataGridView1
             // 
-            this.dataGridView1.AllowUserToAddRows = false;
-            this.dataGridView1.AllowUserToDeleteRows = false;
-            this.dataGridView1.AutoGenerateColumns = false;
-            this.dataGridView1.BackgroundColor = SystemColors.Window;
             this.dataGridView1.Columns.AddRange(new DataGridViewColumn[] {
                 this.spidColumn, this.spmcColumn, this.jhslColumn, this.xsslColumn, this.slColumn, this.cbjColumn});
-            this.dataGridView1.DataSource = this.kc_tjBindingSource;
-            this.dataGridView1.Dock = DockStyle.Fill;
-            this.dataGridView1.Location = new Point(0, 0);
-            this.dataGridView1.Name = "dataGridView1";
-            this.dataGridView1.ReadOnly = true;
-            this.dataGridView1.RowHeadersVisible = false;
-            this.dataGridView1.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
-            this.dataGridView1.Size = new Size(660, 400);
-            this.dataGridView1.TabIndex = 0;
             // 
             // spidColumn
             // 
@@ -134,14 +93,8 @@ namespace 针车进销存网络版 {
             this.AutoScaleDimensions = new SizeF(6F, 12F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.ClientSize = new Size(660, 400);
-            this.Controls.Add(this.dataGridView1);
             this.Name = "kccs";
-            this.ShowIcon = false;
-            this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "进销存管理";
-            this.Load += new EventHandler(this.kccs_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.kucunDataSet)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.kc_tjBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
             this.ResumeLayout(false);
         }

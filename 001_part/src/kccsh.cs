@@ -27,8 +27,8 @@ namespace 针车进销存网络版 {
         }
 
         private void kccsh_Load(object sender, EventArgs e) {
-            Kc_db.fill(comboBox1, "select id, spmc, tiaoma, cbj from spxx where tiaoma <> '' order by spmc", "spmc", "tiaoma");
-            Kc_db.fill(comboBox2, "select ID, ckmc from ckxx order by ID", "ckmc", "ID");
+            Danju.Choices(comboBox1, "select id, spmc, tiaoma, cbj from spxx where tiaoma <> '' order by spmc", "tiaoma", "spmc");
+            Danju.Choices(comboBox2, "select ID, ckmc from ckxx order by ID", "ID", "ckmc");
         }
 
         // 选了商品时成本价先取商品资料中的成本价

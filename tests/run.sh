@@ -18,4 +18,4 @@ export CUPS_SERVER="$PWD/$out/printer/cups.sock"
 sleep 1
 export MONO_IOMAP=all PATH="$PWD/stubs/bin:$PATH"
 cd "$out"
-mono "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" Tests.dll -parallel none "$@"
+mono "${NUGET_PACKAGES:-${HOME:-/root}/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe" Tests.dll -parallel none "$@"

@@ -30,10 +30,10 @@ namespace Tests
             return Convert.ToInt32(Scalar("select count(*) from " + table + " where " + col + "=@p0", value));
         }
 
-        /// <summary>The row being edited in the window's BindingSource of that table.</summary>
+        /// <summary>The row being edited in the window's BindingSource of that table (the grid windows' is in Weihu_form).</summary>
         static DataRowView Current(Form w, string table)
         {
-            return (DataRowView)Ui.Field<BindingSource>(w, table + "BindingSource").Current;
+            return (DataRowView)Ui.Field<BindingSource>(w, w is Weihu_form ? "weihuBindingSource" : table + "BindingSource").Current;
         }
 
         /// <summary>Opens w, adds a row through its add button, fills it, presses save.</summary>
@@ -73,7 +73,7 @@ namespace Tests
             var shown = Ui.Run(() =>
             {
                 w.Show();
-                BindingSource bs = Ui.Field<BindingSource>(w, "dwBindingSource");
+                BindingSource bs = Ui.Field<BindingSource>(w, "weihuBindingSource");
                 bs.Position = bs.Find("dwmc", "台" + U);
                 Current(w, "dw")["dwmc"] = "套" + U;
                 bs.Position = bs.Find("dwmc", "箱" + U);

@@ -1,87 +1,25 @@
 namespace 针车进销存网络版 {
-    using System;
     using System.Drawing;
     using System.Windows.Forms;
 
     /// <summary>
     /// 计量单位：维护计量单位（dw）。
     /// </summary>
-    public class dw : Form {
-        private DataGridView dataGridView1;
+    public class dw : Weihu_form {
         private DataGridViewTextBoxColumn dwmcColumn;
-        private DevComponents.DotNetBar.ButtonX buttonX1;
-        private DevComponents.DotNetBar.ButtonX buttonX2;
-        private DevComponents.DotNetBar.ButtonX buttonX3;
-        private DevComponents.DotNetBar.ButtonX buttonX4;
-        private BindingSource dwBindingSource;
-        private kucunDataSet kucunDataSet;
-        private System.ComponentModel.IContainer components = null;
-        private Weihu weihu;
 
-        public dw() {
-            InitializeComponent();
-            weihu = new Weihu(kucunDataSet.dw, dwBindingSource, "id", "dwmc")
+        public dw() : base("dw", "计量单位", new Size(260, 300), new Size(284, 362)) {
+            weihu = new Weihu(kucunDataSet.dw, weihuBindingSource, "id", "dwmc")
                 .Required("dwmc", "单位名称不能为空");
         }
 
-        private void dw_Load(object sender, EventArgs e) {
-            weihu.Fill();
-        }
-
-        private void buttonX1_Click(object sender, EventArgs e) {
-            weihu.Add();
-        }
-
-        private void buttonX2_Click(object sender, EventArgs e) {
-            weihu.Delete();
-        }
-
-        private void buttonX3_Click(object sender, EventArgs e) {
-            this.Validate();
-            Weihu.Save(weihu);
-        }
-
-        private void buttonX4_Click(object sender, EventArgs e) {
-            this.Close();
-        }
-
-        protected override void Dispose(bool disposing) {
-            if (disposing && components != null) {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
-
-        private void InitializeComponent() {
-            this.components = new System.ComponentModel.Container();
-            this.dataGridView1 = new DataGridView();
+        protected override void Kongjian() {
             this.dwmcColumn = new DataGridViewTextBoxColumn();
-            this.buttonX1 = new DevComponents.DotNetBar.ButtonX();
-            this.buttonX2 = new DevComponents.DotNetBar.ButtonX();
-            this.buttonX3 = new DevComponents.DotNetBar.ButtonX();
-            this.buttonX4 = new DevComponents.DotNetBar.ButtonX();
-            this.dwBindingSource = new BindingSource(this.components);
-            this.kucunDataSet = new kucunDataSet();
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dwBindingSource)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.kucunDataSet)).BeginInit();
-            this.SuspendLayout();
             // 
             // dataGridView1
             // 
-            this.dataGridView1.AllowUserToAddRows = false;
-            this.dataGridView1.AllowUserToDeleteRows = false;
-            this.dataGridView1.Anchor = ((AnchorStyles)((((AnchorStyles.Top | AnchorStyles.Bottom) | AnchorStyles.Left) | AnchorStyles.Right)));
-            this.dataGridView1.AutoGenerateColumns = false;
-            this.dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridView1.Columns.AddRange(new DataGridViewColumn[] {
             this.dwmcColumn});
-            this.dataGridView1.DataSource = this.dwBindingSource;
-            this.dataGridView1.Location = new Point(12, 12);
-            this.dataGridView1.Name = "dataGridView1";
-            this.dataGridView1.RowTemplate.Height = 23;
-            this.dataGridView1.Size = new Size(260, 300);
-            this.dataGridView1.TabIndex = 0;
             // 
             // dwmcColumn
             // 
@@ -89,77 +27,6 @@ namespace 针车进销存网络版 {
             this.dwmcColumn.HeaderText = "单位名称";
             this.dwmcColumn.Name = "dwmcColumn";
             this.dwmcColumn.Width = 200;
-            // 
-            // buttonX1
-            // 
-            this.buttonX1.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
-            this.buttonX1.Location = new Point(12, 324);
-            this.buttonX1.Name = "buttonX1";
-            this.buttonX1.Size = new Size(75, 26);
-            this.buttonX1.TabIndex = 1;
-            this.buttonX1.Text = "添加";
-            this.buttonX1.Click += new EventHandler(this.buttonX1_Click);
-            // 
-            // buttonX2
-            // 
-            this.buttonX2.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
-            this.buttonX2.Location = new Point(102, 324);
-            this.buttonX2.Name = "buttonX2";
-            this.buttonX2.Size = new Size(75, 26);
-            this.buttonX2.TabIndex = 2;
-            this.buttonX2.Text = "删除";
-            this.buttonX2.Click += new EventHandler(this.buttonX2_Click);
-            // 
-            // buttonX3
-            // 
-            this.buttonX3.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
-            this.buttonX3.Location = new Point(192, 324);
-            this.buttonX3.Name = "buttonX3";
-            this.buttonX3.Size = new Size(75, 26);
-            this.buttonX3.TabIndex = 3;
-            this.buttonX3.Text = "保存";
-            this.buttonX3.Click += new EventHandler(this.buttonX3_Click);
-            // 
-            // buttonX4
-            // 
-            this.buttonX4.Anchor = ((AnchorStyles)((AnchorStyles.Bottom | AnchorStyles.Left)));
-            this.buttonX4.Location = new Point(282, 324);
-            this.buttonX4.Name = "buttonX4";
-            this.buttonX4.Size = new Size(75, 26);
-            this.buttonX4.TabIndex = 4;
-            this.buttonX4.Text = "退出";
-            this.buttonX4.Click += new EventHandler(this.buttonX4_Click);
-            // 
-            // dwBindingSource
-            // 
-            this.dwBindingSource.DataMember = "dw";
-            this.dwBindingSource.DataSource = this.kucunDataSet;
-            // 
-            // kucunDataSet
-            // 
-            this.kucunDataSet.DataSetName = "kucunDataSet";
-            this.kucunDataSet.SchemaSerializationMode = System.Data.SchemaSerializationMode.IncludeSchema;
-            // 
-            // dw
-            // 
-            this.AutoScaleDimensions = new SizeF(6F, 12F);
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(284, 362);
-            this.Controls.Add(this.dataGridView1);
-            this.Controls.Add(this.buttonX1);
-            this.Controls.Add(this.buttonX2);
-            this.Controls.Add(this.buttonX3);
-            this.Controls.Add(this.buttonX4);
-            this.MinimizeBox = false;
-            this.Name = "dw";
-            this.ShowIcon = false;
-            this.StartPosition = FormStartPosition.CenterScreen;
-            this.Text = "计量单位";
-            this.Load += new EventHandler(this.dw_Load);
-            ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.dwBindingSource)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.kucunDataSet)).EndInit();
-            this.ResumeLayout(false);
         }
     }
 }

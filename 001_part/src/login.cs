@@ -51,7 +51,11 @@ namespace 针车进销存网络版 {
                 this.Close();
             } else {
                 this.Hide();
-                new Form1().Show();
+                Form1 f = new Form1();
+                f.Show();
+                // 主窗口载入时的检查不通过就已调用 Application.Exit 关掉了所有窗口，但 Mono 下登录窗口
+                // 已销毁，退出消息到不了消息循环；这时结束进程。
+                if (f.IsDisposed) Environment.Exit(0);
             }
         }
 

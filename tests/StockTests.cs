@@ -95,8 +95,11 @@ namespace Tests
             {
                 DataTable t = Ui.Field<kucunDataSet>(k, "kucunDataSet").kc_tj;
                 DataRow ra = Row(t, "spid = 'st_list_a'"), rb = Row(t, "spid = 'st_list_b'");
-                Assert.Equal(new object[] { 10, 3, 7 }, new[] { ra["jhsl"], ra["xssl之总计"], ra["sl之总计"] });
-                Assert.Equal(new object[] { 6, 0, 6 }, new[] { rb["jhsl"], rb["xssl之总计"], rb["sl之总计"] });
+                Assert.Equal(new object[] { "st_list_a", 3, 7, 5.5m }, new[] { ra["spmc"], ra["xssl之总计"], ra["sl之总计"], ra["cbj"] });
+                Assert.Equal(new object[] { "st_list_b", 0, 6, 3m }, new[] { rb["spmc"], rb["xssl之总计"], rb["sl之总计"], rb["cbj"] });
+                // Every column shown is one that kc_tj holds (or the product's name), none computed.
+                Assert.All(Ui.Field<DataGridView>(k, "dataGridView1").Columns.Cast<DataGridViewColumn>(),
+                    c => Assert.Equal("", t.Columns[c.DataPropertyName].Expression));
             }
         }
 

@@ -6,20 +6,17 @@ namespace 针车进销存网络版 {
     using System.Windows.Forms;
 
     /// <summary>
-    /// 进销存管理：每种商品的进货、销售和库存数量（视图 kc_tj，各仓库合计）；
-    /// 进货数量为库存加已销售。
+    /// 进销存管理：每种商品的销售和库存数量（视图 kc_tj，各仓库合计）。
     /// </summary>
     public class kccs : Kucun_liebiao {
         private DataGridViewTextBoxColumn spidColumn;
         private DataGridViewTextBoxColumn spmcColumn;
-        private DataGridViewTextBoxColumn jhslColumn;
         private DataGridViewTextBoxColumn xsslColumn;
         private DataGridViewTextBoxColumn slColumn;
         private DataGridViewTextBoxColumn cbjColumn;
 
         public kccs() : base("kc_tj", "select * from kc_tj order by spid") {
             InitializeComponent();
-            this.kucunDataSet.kc_tj.Columns.Add("jhsl", typeof(int), "[sl之总计] + [xssl之总计]");
             this.kucunDataSet.kc_tj.Columns.Add("spmc", typeof(string));
         }
 
@@ -38,7 +35,6 @@ namespace 针车进销存网络版 {
         private void InitializeComponent() {
             this.spidColumn = new DataGridViewTextBoxColumn();
             this.spmcColumn = new DataGridViewTextBoxColumn();
-            this.jhslColumn = new DataGridViewTextBoxColumn();
             this.xsslColumn = new DataGridViewTextBoxColumn();
             this.slColumn = new DataGridViewTextBoxColumn();
             this.cbjColumn = new DataGridViewTextBoxColumn();
@@ -48,7 +44,7 @@ namespace 针车进销存网络版 {
             // dataGridView1
             // 
             this.dataGridView1.Columns.AddRange(new DataGridViewColumn[] {
-                this.spidColumn, this.spmcColumn, this.jhslColumn, this.xsslColumn, this.slColumn, this.cbjColumn});
+                this.spidColumn, this.spmcColumn, this.xsslColumn, this.slColumn, this.cbjColumn});
             // 
             // spidColumn
             // 
@@ -62,12 +58,6 @@ namespace 针车进销存网络版 {
             this.spmcColumn.HeaderText = "商品名称";
             this.spmcColumn.Name = "spmcColumn";
             this.spmcColumn.Width = 140;
-            // 
-            // jhslColumn
-            // 
-            this.jhslColumn.DataPropertyName = "jhsl";
-            this.jhslColumn.HeaderText = "进货数量";
-            this.jhslColumn.Name = "jhslColumn";
             // 
             // xsslColumn
             // 

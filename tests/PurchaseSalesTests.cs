@@ -163,6 +163,7 @@ namespace Tests
         {
             Baojia f = new Baojia("报价单");
             string before = null, after = null;
+            int n = 0, unsaved = -1;
             List<string> shown = Ui.Run(() =>
             {
                 f.Show();
@@ -176,10 +177,15 @@ namespace Tests
                     r["shumu"] = v[2];
                 }
                 after = Ui.Field<Label>(f, "label1").Text;
+                Ui.Click(f, "buttonX1_Click");      // refused: bj-3's price is not a number
+                n = t.Rows.Count;
+                unsaved = Convert.ToInt32(Q("select count(*) from baojia where p_name like 'bj-%'"));
+                t.Rows[n - 1]["danjia"] = "";       // a price left open is saved
                 Ui.Click(f, "buttonX1_Click");
                 f.Close();
             });
-            Assert.Equal(new[] { "保存成功" }, shown);
+            Assert.Equal(new[] { "第" + n + "行单价不是数字", "保存成功" }, shown);
+            Assert.Equal(0, unsaved);
             Assert.Equal(decimal.Parse(before.Substring(3)) + 37m, decimal.Parse(after.Substring(3)));
             Assert.Equal("25.00", Q("select jiage from baojia where p_name='bj-1'"));
             Assert.Equal(DBNull.Value, Q("select jiage from baojia where p_name='bj-3'"));

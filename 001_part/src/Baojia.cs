@@ -70,6 +70,15 @@ namespace 针车进销存网络版 {
 
         private void buttonX1_Click(object sender, EventArgs e) {
             dataGridView1.EndEdit();
+            // 填了单价就得是数字，否则打印时 cutePrinter 无法把它当金额。
+            decimal d;
+            foreach (DataGridViewRow r in dataGridView1.Rows) {
+                string danjia = Convert.ToString(r.Cells["danjia"].Value);
+                if (danjia != "" && !decimal.TryParse(danjia, out d)) {
+                    MessageBox.Show("第" + (r.Index + 1) + "行单价不是数字");
+                    return;
+                }
+            }
             string set = "";
             foreach (string c in lie) set += (set == "" ? "" : ", ") + c + "=@" + c;
             try {

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Drawing;
@@ -150,22 +151,50 @@ namespace Tests
         }
 
         [Fact]
-        public void A_statistic_prints_its_rows_through_cutePrinter()
+        public void Statistics_print_their_rows_each_column_within_its_width()
         {
-            Documents("打印", new DateTime(2031, 8, 1));
-            Tongji_xsph w = Open<Tongji_xsph>(new DateTime(2031, 8, 1));
-            // The print button shows page setup (closed here) after taking the grid's row count.
-            Ui.Run(() => Ui.Click(w, "buttonX2_Click"), f => true);
-            PrintDocument doc = Ui.Field<cutePrinter>(w, "dayin").GetPrintDocument();
-            PreviewPrintController preview = new PreviewPrintController();
-            doc.PrintController = preview;
-            doc.Print();
-            PreviewPageInfo page = Assert.Single(preview.GetPreviewPageInfo());
-            // The table's full-width rules: above the header, above each row, below the last row.
-            Bitmap b = new Bitmap(page.Image);
-            int rules = Enumerable.Range(1, b.Height - 2).Count(y => Rule(b, y) && !Rule(b, y - 1));
-            Assert.Equal(2 + 2, rules);
-            w.Close();
+            DateTime month = new DateTime(2031, 8, 1);
+            Documents("打印", month);
+            // Document numbers as the record windows make them: a prefix and 17 digits.
+            foreach (string[] t in new[] { new[] { "jhd", "jhsp", "jhid", "J打印", "JH20310801093015001" },
+                new[] { "lsxsd", "lsxssp", "xsid", "X1打印", "XS20310805093015002" }, new[] { "lsxsd", "lsxssp", "xsid", "X2打印", "XS20310810093015003" } })
+            {
+                Sql("update " + t[0] + " set id=@n where id=@o", "@n", t[4], "@o", t[3]);
+                Sql("update " + t[1] + " set " + t[2] + "=@n where " + t[2] + "=@o", "@n", t[4], "@o", t[3]);
+            }
+            foreach (Form w in new Form[] { Open<Tongji_yewuy>(month), Open<Tongji_yewuy_xs>(month), Open<Tongji_spxs>(month), Open<Tongji_caigou>(month), Open<Tongji_xsph>(month) })
+            {
+                // The print button shows page setup (closed here) after taking the grid's row count.
+                Ui.Run(() => Ui.Click(w, "buttonX2_Click"), f => true);
+                cutePrinter p = Ui.Field<cutePrinter>(w, "dayin");
+                DataGridView grid = Ui.Field<DataGridView>(w, "dataGridView1");
+                PrintDocument doc = p.GetPrintDocument();
+                List<string> over = new List<string>();
+                doc.PrintPage += (s, e) =>
+                {
+                    // cutePrinter draws each cell unclipped from the column's left edge plus its margin.
+                    int right = p.leftMargin;
+                    foreach (DataGridViewColumn c in grid.Columns)
+                    {
+                        right += c.Width + p.colGap;
+                        over.AddRange(grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[c.Index].FormattedValue.ToString())
+                            .Where(v => p.cellLeftMargin + e.Graphics.MeasureString(v, p.font).Width > c.Width + p.colGap)
+                            .Select(v => w.Text + " " + c.HeaderText + ": " + v));
+                    }
+                    if (right > e.PageBounds.Width) over.Add(w.Text + " is " + right + " wide");
+                };
+                PreviewPrintController preview = new PreviewPrintController();
+                doc.PrintController = preview;
+                doc.Print();
+                PreviewPageInfo page = Assert.Single(preview.GetPreviewPageInfo());
+                Assert.Empty(over);
+                // The table's full-width rules: above the header, above each row, below the last row.
+                Bitmap b = new Bitmap(page.Image);
+                int rules = Enumerable.Range(1, b.Height - 2).Count(y => Rule(b, y) && !Rule(b, y - 1));
+                Assert.Equal(2 + grid.RowCount, rules);
+                Assert.True(grid.RowCount > 0);
+                w.Close();
+            }
         }
 
         /// <summary>Columns of a row, decimals without trailing zeros.</summary>

@@ -60,19 +60,22 @@ namespace 针车进销存网络版 {
         }
 
         /// <summary>
-        /// 列表只显示列出的列（"列=标题"，按这个次序）；金额显示两位小数，日期不带时间；列宽均分，
-        /// 整张表放得进一页纸的宽度（cutePrinter 按列宽打印）。
+        /// 列表只显示列出的列（"列=标题"，按这个次序）；金额显示两位小数，日期不带时间；单号列宽 160，
+        /// 放得下一个单号（前缀加 17 位数字），其余列均分余下的宽度，整张表放得进一页纸的宽度（cutePrinter
+        /// 按列宽打印，不截断）。
         /// </summary>
         public static void Lietou(DataGridView grid, DataTable t, string[] lietou) {
             grid.AutoGenerateColumns = false;
             grid.Columns.Clear();
+            int danhao = Array.Exists(lietou, l => l.EndsWith("=单号")) ? 1 : 0;
+            int kuan = Math.Min(100, (740 - danhao * 165) / (lietou.Length - danhao) - 5);
             foreach (string l in lietou) {
                 string[] s = l.Split('=');
                 DataGridViewTextBoxColumn c = new DataGridViewTextBoxColumn();
                 c.Name = s[0];
                 c.DataPropertyName = s[0];
                 c.HeaderText = s[1];
-                c.Width = Math.Min(100, 740 / lietou.Length - 5);
+                c.Width = s[1] == "单号" ? 160 : kuan;
                 if (t.Columns[s[0]].DataType == typeof(decimal)) c.DefaultCellStyle.Format = "0.00";
                 if (t.Columns[s[0]].DataType == typeof(DateTime)) c.DefaultCellStyle.Format = "yyyy-MM-dd";
                 grid.Columns.Add(c);

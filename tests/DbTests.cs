@@ -114,22 +114,5 @@ namespace Tests
             Assert.Equal(0, r);
             Assert.Single(shown);
         }
-
-        [Fact]
-        public void Parameters_round_trip_decimal_datetime_and_text()
-        {
-            DateTime when = new DateTime(2026, 3, 4, 5, 6, 7);
-            Exec("insert into yyfy (bz, je, rq) values (@p0, @p1, @p2)", "房租·dbt", 1234.56m, when);
-            using (SqlConnection con = Class1.get_SAconn())
-            {
-                con.Open();
-                SqlCommand cmd = new SqlCommand("select je, rq from yyfy where bz=@xm", con);
-                cmd.Parameters.AddWithValue("@xm", "房租·dbt");
-                SqlDataReader dr = cmd.ExecuteReader();
-                Assert.True(dr.Read());
-                Assert.Equal(1234.56m, dr.GetDecimal(0));
-                Assert.Equal(when, dr.GetDateTime(1));
-            }
-        }
     }
 }

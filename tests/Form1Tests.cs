@@ -1,3 +1,8 @@
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
 using Xunit;
 using 针车进销存网络版;
 
@@ -19,6 +24,35 @@ namespace Tests
             Assert.False(Form1.IsValidPostfix("a.png"));
             Assert.True(Form1.IsValidByte("abcd"));
             Assert.False(Form1.IsValidByte("Abcd"));
+        }
+
+        [Fact]
+        public void Tools_menu_starts_each_windows_program()
+        {
+            // Programs of those names put first on PATH, each noting its start.
+            string dir = Path.Combine(Path.GetTempPath(), "tools_" + Guid.NewGuid().ToString("N")), log = Path.Combine(dir, "started");
+            string[] programs = { "calc.exe", "MSPAINT.EXE", "notepad.exe", "msimn.exe" };
+            Directory.CreateDirectory(dir);
+            foreach (string p in programs)
+                File.WriteAllText(Path.Combine(dir, p), "#!/bin/sh\necho " + p + " >> " + log + "\n");
+            Process.Start("chmod", "+x " + string.Join(" ", programs.Select(p => Path.Combine(dir, p)))).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
+            Form1 f = new Form1();
+            try
+            {
+                foreach (string item in new[] { "计算器", "画图", "记事本", "电子邮件" })
+                    Ui.Click(f, item + "ToolStripMenuItem_Click");
+                for (int i = 0; i < 50 && (!File.Exists(log) || File.ReadAllLines(log).Length < programs.Length); i++)
+                    Thread.Sleep(100);
+                Assert.Equal(programs, File.ReadAllLines(log).OrderBy(p => Array.IndexOf(programs, p)));
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                f.Dispose();
+                Directory.Delete(dir, true);
+            }
         }
     }
 }

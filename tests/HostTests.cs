@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using lei;
 using Microsoft.Win32;
@@ -96,6 +97,15 @@ namespace Tests
             foreach (string handler in new[] { "buttonX7_Click", "buttonX35_Click", "buttonX20_Click", "buttonX3_Click", "toolStripMenuItem1_Click", "buttonX41_Click" })
                 Assert.Equal(new[] { "注册后可以使用" }, Ui.Run(() => Ui.Click(f, handler)));
             f.Dispose();
+        }
+
+        [Fact]
+        public void About_shows_version_path_and_vendor()
+        {
+            About a = new About();
+            Assert.Equal(new[] { "版本：试用版", "路径：" + Application.StartupPath, "厂商：" + new Class1().get_version()[2] },
+                new[] { "label1", "label2", "label3" }.Select(l => Ui.Field<Label>(a, l).Text));
+            a.Dispose();
         }
 
         [Fact]

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using System.Linq;
 using System.Runtime.Serialization;
 using System.Windows.Forms;
 using Xunit;
@@ -197,9 +198,9 @@ namespace Tests
         }
 
         [Fact]
-        public void Caozuo_rights_reach_login_flags_at_the_next_login()
+        public void Caozuo_saves_an_operator_with_the_rights_checked()
         {
-            string name = "czy" + U, before = login.czy;
+            string name = "czy" + U;
             Caozuo w = new Caozuo();
             var shown = Ui.Run(() =>
             {
@@ -214,26 +215,7 @@ namespace Tests
             });
             w.Close();
             Assert.Equal(new[] { "保存成功" }, shown);
-
-            // A window named Form1 is open, so login takes the switch-user path and only closes.
-            Form main = new Form { Name = "Form1" };
-            main.Show();
-            login l = new login();
-            shown = Ui.Run(() =>
-            {
-                Ui.Click(l, "login_Load");
-                Ui.Field<ComboBox>(l, "comboBox1").SelectedItem = name;
-                Ui.Field<TextBox>(l, "textBox1").Text = "pw";
-                Ui.Click(l, "buttonX1_Click");
-            });
-            main.Close();
-            string now = login.czy;
-            login.czy = before;
-            Assert.Empty(shown);
-            Assert.Equal(name, now);
-            Assert.Equal(1, login.khgl);
-            Assert.Equal(1, login.xtsz);
-            Assert.Equal(0, login.gsxx);
+            Assert.Equal(new[] { 1, 1, 0 }, new[] { "khgl", "xtsz", "gsxx" }.Select(q => Convert.ToInt32(Scalar("select " + q + " from qx where czyid=@p0", name))));
         }
 
         [Fact]

@@ -1,3 +1,4 @@
+using System;
 using System.Data;
 using System.Linq;
 using System.Windows.Forms;
@@ -22,26 +23,30 @@ namespace Tests
         }
 
         [Fact]
-        public void Machine_part_adapter_inserts_changes_adds_and_deletes()
+        public void part_m_adds_changes_and_deletes_parts_through_its_buttons()
         {
-            AddPart("pt-A", 1, "针板", 10, 10);
-            AddPart("pt-A", 1, "压脚", 50, 50);
-            Machine_partTableAdapter adapter = new Machine_partTableAdapter();
-            DataSet1.Machine_partDataTable t = adapter.GetData();
-            DataRow[] rows = t.Select("machine='pt-A'");
-            Assert.Equal(2, rows.Length);
-            Assert.Equal(12.5m, rows[0]["price"]);
-            rows.Single(r => (string)r["pname"] == "针板")["price"] = 20m;
-            rows.Single(r => (string)r["pname"] == "压脚").Delete();
-            DataRow added = t.NewRow();
-            added["machine"] = "pt-A";
-            added["yehao"] = 2;
-            added["pname"] = "梭芯";
-            t.Rows.Add(added);
-            Assert.Equal(3, adapter.Update(t));
-            rows = Parts("pt-A");
-            Assert.Equal(new[] { "梭芯", "针板" }, rows.Select(r => (string)r["pname"]).OrderBy(n => n).ToArray());
-            Assert.Equal(20m, rows.First(r => (string)r["pname"] == "针板")["price"]);
+            AddPart("pt-A", 5, "针杆", 10, 10);
+            AddPart("pt-A", 5, "挑线杆", 50, 50);
+            part_m w = new part_m();
+            var shown = Ui.Run(() =>
+            {
+                w.Show();
+                BindingSource bs = Ui.Field<BindingSource>(w, "machine_partBindingSource");
+                bs.Position = bs.Find("pname", "针杆");
+                Ui.Click(w, "buttonX1_Click");      // 添加: on the current part's machine and page
+                ((DataRowView)bs.Current)["pname"] = "压脚";
+                bs.Position = bs.Find("pname", "挑线杆");
+                ((DataRowView)bs.Current)["price"] = 20m;
+                bs.Position = bs.Find("pname", "针杆");
+                Ui.Click(w, "buttonX2_Click");      // 删除
+                Ui.Click(w, "buttonX3_Click");      // 保存
+            });
+            w.Dispose();
+            Assert.Equal(new[] { "保存成功" }, shown);
+            DataRow[] rows = Parts("pt-A");
+            Assert.Equal(new[] { "压脚", "挑线杆" }, rows.Select(r => (string)r["pname"]).OrderBy(n => n, StringComparer.Ordinal));
+            Assert.Equal(20m, rows.Single(r => (string)r["pname"] == "挑线杆")["price"]);
+            Assert.Equal(5, rows.Single(r => (string)r["pname"] == "压脚")["yehao"]);
         }
 
         [Fact]
@@ -60,18 +65,29 @@ namespace Tests
         }
 
         [Fact]
-        public void lj_fc_finds_the_parts_in_a_rectangle_of_a_page()
+        public void search_part_finds_the_parts_in_an_area_of_a_machines_page()
         {
             AddPart("pt-B", 3, "送布牙", 100, 200);
             AddPart("pt-B", 4, "送布牙", 100, 200);
-            lj_fcTableAdapter adapter = new lj_fcTableAdapter();
-            int? a1 = 90, b1 = 190, c1 = 110, d1 = 210;
-            string machine = "pt-B", yehao = "3";
-            DataSet1.lj_fcDataTable t = adapter.GetData(ref a1, ref b1, ref c1, ref d1, ref machine, ref yehao);
-            Assert.Single(t.Rows);
-            Assert.Equal(3, t.Rows[0]["yehao"]);
-            a1 = 0; b1 = 0; c1 = 50; d1 = 50;
-            Assert.Empty(adapter.GetData(ref a1, ref b1, ref c1, ref d1, ref machine, ref yehao).Rows);
+            search_part w = new search_part();
+            Ui.Run(() => w.Show());
+            Assert.Equal(new[] { "请选择机型和页号" }, Ui.Run(() => Ui.Click(w, "buttonX2_Click")));
+            Ui.Field<ComboBox>(w, "comboBox1").SelectedItem = "pt-B";
+            Ui.Field<ComboBox>(w, "comboBox2").SelectedItem = "3";
+            Action<int, int, int, int> area = (x1, y1, x2, y2) =>
+            {
+                Ui.Field<NumericUpDown>(w, "numericUpDown1").Value = x1;
+                Ui.Field<NumericUpDown>(w, "numericUpDown2").Value = y1;
+                Ui.Field<NumericUpDown>(w, "numericUpDown3").Value = x2;
+                Ui.Field<NumericUpDown>(w, "numericUpDown4").Value = y2;
+                Assert.Empty(Ui.Run(() => Ui.Click(w, "buttonX2_Click")));
+            };
+            DataSet1 ds = Ui.Field<DataSet1>(w, "dataSet1");
+            area(90, 190, 110, 210);
+            Assert.Equal(3, ds.lj_fc.Rows.Cast<DataRow>().Single()["yehao"]);
+            area(0, 0, 50, 50);
+            Assert.Empty(ds.lj_fc.Rows);
+            w.Dispose();
         }
 
         [Fact]
@@ -102,6 +118,24 @@ namespace Tests
             DataTable jx = Ui.Field<DataTable>(w, "jx");
             Assert.Equal(2, jx.Select("machine='pt-D'").Single()["count"]);
             Assert.Equal(1, jx.Select("machine='pt-E'").Single()["count"]);
+            w.Dispose();
+        }
+
+        [Fact]
+        public void tz_gl_lists_a_machines_pages_and_the_parts_of_the_chosen_page()
+        {
+            AddPart("pt-T", 1, "针板", 1, 1);
+            AddPart("pt-T", 1, "送布牙", 2, 2);
+            AddPart("pt-T", 2, "梭床", 3, 3);
+            tz_gl w = new tz_gl();
+            Ui.Run(() => w.Show());
+            Ui.Field<ComboBox>(w, "comboBox1").SelectedItem = "pt-T";
+            DataGridView pages = Ui.Field<DataGridView>(w, "dataGridView1");
+            Assert.Equal(new[] { "1 7", "2 7" }, ((DataTable)pages.DataSource).Rows.Cast<DataRow>().Select(r => r["yehao"] + " " + r["picture_id"]));
+            BindingSource parts = Ui.Field<BindingSource>(w, "machine_partBindingSource");
+            Assert.Equal(new[] { "送布牙", "针板" }, parts.Cast<DataRowView>().Select(r => (string)r["pname"]).OrderBy(n => n, StringComparer.Ordinal));
+            pages.CurrentCell = pages.Rows[1].Cells[0];
+            Assert.Equal(new[] { "梭床" }, parts.Cast<DataRowView>().Select(r => (string)r["pname"]));
             w.Dispose();
         }
     }

@@ -54,5 +54,16 @@ namespace Tests
                 Directory.Delete(dir, true);
             }
         }
+
+        [Fact]
+        public void Help_and_calendar_files_are_beside_part_exe()
+        {
+            string dir = Path.GetDirectoryName(typeof(Form1).Assembly.Location);
+            Assert.True(File.Exists(Path.Combine(dir, "calendar.htm")));
+            byte[] head = new byte[4];
+            using (FileStream chm = File.OpenRead(Path.Combine(dir, "help.chm")))
+                chm.Read(head, 0, 4);
+            Assert.Equal("ITSF", System.Text.Encoding.ASCII.GetString(head));
+        }
     }
 }

@@ -58,7 +58,7 @@ namespace Tests
         [Fact]
         public void Help_and_calendar_files_are_beside_part_exe()
         {
-            string dir = Path.GetDirectoryName(typeof(Form1).Assembly.Location);
+            string dir = Path.GetDirectoryName(new Uri(typeof(Form1).Assembly.CodeBase).LocalPath);
             Assert.True(File.Exists(Path.Combine(dir, "calendar.htm")));
             byte[] head = new byte[4];
             using (FileStream chm = File.OpenRead(Path.Combine(dir, "help.chm")))

@@ -17,6 +17,9 @@ namespace Tests
             Assert.False(Form1.IsValidEmail("a.b@"));
             Assert.True(Form1.Isint("12.5"));
             Assert.False(Form1.Isint(".5"));
+            Assert.True(Form1.IsValidDecimal("0.25"));
+            Assert.False(Form1.IsValidDecimal("12"));
+            Assert.True(Form1.IsValidDate("2026-12-15 09:00:00"));
             Assert.True(Form1.IsValidIp("192.168.1.254"));
             Assert.False(Form1.IsValidIp("256.1.1.1"));
             Assert.Equal("25-12-09", Form1.MDYToDMY("12/25/09"));

@@ -63,7 +63,7 @@ namespace 针车进销存网络版
         public static bool IsValidDecimal(string strIn)
         {
 
-            return Regex.IsMatch(strIn, @"[0].\d{1,2}|[1]");
+            return Regex.IsMatch(strIn, @"^(?:[0].\d{1,2}|[1])$");
 
         }
 
@@ -97,7 +97,7 @@ namespace 针车进销存网络版
         ///</summary>
         public static bool IsValidDate(string strIn)
         {
-            return Regex.IsMatch(strIn, @"^2\d{3}-(?:0?[1-9]|1[0-2])-(?:0?[1-9]|[1-2]\d|3[0-1])(?:0?[1-9]|1\d|2[0-3]):(?:0?[1-9]|[1-5]\d):(?:0?[1-9]|[1-5]\d)$");
+            return Regex.IsMatch(strIn, @"^2\d{3}-(?:0?[1-9]|1[0-2])-(?:0?[1-9]|[1-2]\d|3[0-1]) (?:[01]?\d|2[0-3]):(?:[0-5]?\d):(?:[0-5]?\d)$");
         }
 
         ///<summary>

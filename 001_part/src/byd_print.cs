@@ -182,9 +182,6 @@ namespace 针车进销存网络版
             this.printDocument.PrintPage += new PrintPageEventHandler(this.printDocument_PrintPage);
         }
 
-        /// <summary>
-        /// 貌似有问题
-        /// </summary>
         /// <param name="dss"></param>
         /// <param name="title"></param>
         /// <param name="titleSize"></param>
@@ -193,6 +190,9 @@ namespace 针车进销存网络版
             this.title = title;
             this.titleSize = titleSize;
 ds = dss;
+            this.dataGrid = new DataGridView();
+            this.dataGrid.BindingContext = new BindingContext();
+            this.dataGrid.AllowUserToAddRows = false;
 BindingSource bindingSource1 = new BindingSource();
 
             
@@ -491,6 +491,8 @@ new Point(leftMargin + 510, currentY - 2 * rowGap), e.Graphics);
                 // and the grouping below are therefore indexed by printed column, not by grid
                 // column, so hidden columns with a positive width still use up an entry.
                 upLineHeaderIndexSetting++;
+                if (!Ispic && !dataGrid.Columns[i].Visible)
+                    continue;
 
                 if (header == null || upLineHeaderIndexSetting >= header.Length || header[upLineHeaderIndexSetting] == "")
                 {
@@ -592,9 +594,8 @@ new Point(leftMargin + 510, currentY - 2 * rowGap), e.Graphics);
                     }
                     else
                     {
-                        // Columns hidden in the grid are skipped here only on the plain
-                        // single-line path when pictures are off. The split and two-line paths
-                        // still draw them.
+                        // Columns hidden in the grid are skipped on every header path when
+                        // pictures are off.
                         if (!Ispic && !dataGrid.Columns[i].Visible)
                                continue;
                         

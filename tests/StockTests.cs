@@ -224,6 +224,33 @@ namespace Tests
             }
         }
 
+        [Fact]
+        public void Printers_made_from_a_data_set_print_the_rows_of_its_part_table()
+        {
+            DataSet parts = new DataSet();
+            DataTable t = parts.Tables.Add("part");
+            foreach (string c in new[] { "零件号", "名称", "机型", "数量" })
+                t.Columns.Add(c);
+            for (int i = 1; i <= 3; i++)
+                t.Rows.Add("P" + i, "针板", "GC-1", i.ToString());
+            cutePrinter cute = new cutePrinter(parts, "零件", 16);
+            byd_print byd = new byd_print(parts, "零件", 16);
+            // Print takes the row count, then shows page setup (closed here).
+            Ui.Run(() => cute.Print(), f => true);
+            Ui.Run(() => byd.Print(), f => true);
+            // Rules above the header and each row and below the last row; byd_print also closes
+            // its totals row and its company row.
+            Assert.Equal(new[] { 5, 7 }, new[] { PrintedRules(cute.GetPrintDocument()), PrintedRules(byd.GetPrintDocument()) });
+        }
+
+        static int PrintedRules(PrintDocument doc)
+        {
+            PreviewPrintController preview = new PreviewPrintController();
+            doc.PrintController = preview;
+            doc.Print();
+            return Rules(new Bitmap(Assert.Single(preview.GetPreviewPageInfo()).Image));
+        }
+
         /// <summary>Horizontal rules on a page: rows with a dark run longer than 300 pixels.</summary>
         static int Rules(Bitmap page)
         {

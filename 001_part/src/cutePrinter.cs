@@ -143,9 +143,12 @@ namespace 针车进销存网络版
             this.title = title;
             this.titleSize = titleSize;
             ds = dss;
-            System.Windows.Forms.BindingSource HK = null;
+            System.Windows.Forms.BindingSource HK = new System.Windows.Forms.BindingSource();
             HK.DataSource = dss;
             HK.DataMember = "part";
+            dataGrid = new DataGridView();
+            dataGrid.BindingContext = new BindingContext();
+            dataGrid.AllowUserToAddRows = false;
             dataGrid.DataSource = HK;
             printDocument = new PrintDocument();
             printDocument.PrintPage += new PrintPageEventHandler(this.printDocument_PrintPage);
@@ -469,6 +472,8 @@ namespace 针车进销存网络版
                 if (tempWidth > 0)
                 {
                     tw++;
+                    if (Ispic == false && dataGrid.Columns[i].Visible == false)
+                        continue;
                     colName = dataGrid.Columns[i].HeaderText;
                     if (header != null && header[tw] != "")
                         colName = header[tw];
@@ -562,10 +567,9 @@ namespace 针车进销存网络版
                             {
                                 if (dataGrid.Columns[i].Visible == false)
                                 {
-                                    // A hidden column is skipped here without advancing startX,
-                                    // but only on this plain-header path and only when pictures
-                                    // are off. With Ispic on, hidden columns still get a header
-                                    // cell.
+                                    // A hidden column is skipped without advancing startX on
+                                    // every header path when pictures are off. With Ispic on,
+                                    // hidden columns still get a header cell.
                                     continue;
                                 }
                             }

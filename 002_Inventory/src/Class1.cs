@@ -289,7 +289,7 @@ namespace lei
                     }
                     else
                     {
-                        if (File.GetAttributes(aimPath + Path.GetFileName(file)) == FileAttributes.ReadOnly|| File.GetAttributes(aimPath + Path.GetFileName(file)) == FileAttributes.System)
+                        if ((File.GetAttributes(aimPath + Path.GetFileName(file)) & FileAttributes.ReadOnly) == FileAttributes.ReadOnly|| (File.GetAttributes(aimPath + Path.GetFileName(file)) & FileAttributes.System) == FileAttributes.System)
                         {
                             File.SetAttributes(aimPath + Path.GetFileName(file), FileAttributes.Normal);
                         }

@@ -9,7 +9,7 @@ using 针车进销存网络版;
 
 namespace Tests
 {
-    /// <summary>The master data windows (issue 7), each opened directly as Form1 would open it.</summary>
+    /// <summary>The master data windows, each opened directly as Form1 would open it.</summary>
     public class MasterDataTests
     {
         // Short: operator names end up in czy columns that kucunDataSet limits to 10 characters.

@@ -11,7 +11,7 @@ using 针车进销存网络版;
 
 namespace Tests
 {
-    /// <summary>The stock windows (issue 9) through their own buttons, against the SQL Server stand-in.</summary>
+    /// <summary>The stock windows through their own buttons, against the SQL Server stand-in.</summary>
     public class StockTests
     {
         static object Scalar(string sql, params object[] values)

@@ -3,11 +3,11 @@
 # the program) and the printer stand-in unless they run already, and starts the program under the current DISPLAY.
 set -eu
 cd "$(dirname "$0")"
-dotnet build 001_part/part.csproj -nologo -v q -clp:ErrorsOnly
-out=001_part/bin/Debug/net48
+dotnet build part/part.csproj -nologo -v q -clp:ErrorsOnly
+out=part/bin/Debug/net48
 mkdir -p "$out/data"
 if ! (exec 3<>/dev/tcp/127.0.0.1/14333) 2>/dev/null; then
-  mono stubs/SqlServer/bin/Debug/net48/SqlServer.exe 14333 "$out/data" 001_part >"$out/data/server.log" 2>&1 &
+  mono stubs/SqlServer/bin/Debug/net48/SqlServer.exe 14333 "$out/data" part >"$out/data/server.log" 2>&1 &
   sleep 1
 fi
 [ -S "$out/printer/cups.sock" ] && [ -e "/proc/$(cat "$out/printer/cupsd.pid" 2>/dev/null)" ] || sh stubs/printer/start.sh "$out/printer"

@@ -9,7 +9,7 @@ out=tests/bin/Debug/net48
 port=${TEST_PORT:-14334}
 sed -i "s/127.0.0.1,[0-9]*/127.0.0.1,$port/" "$out/Tests.dll.config"
 rm -rf "$out/data" "$out/part.db" && mkdir -p "$out/data"
-mono stubs/SqlServer/bin/Debug/net48/SqlServer.exe $port "$out/data" 001_part >"$out/data/server.log" 2>&1 &
+mono stubs/SqlServer/bin/Debug/net48/SqlServer.exe $port "$out/data" part >"$out/data/server.log" 2>&1 &
 server=$!
 sh stubs/printer/start.sh "$out/printer"
 cupsd=$(cat "$out/printer/cupsd.pid")

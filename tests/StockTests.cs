@@ -212,15 +212,9 @@ namespace Tests
                 Assert.Equal(2, Ui.Field<DataGridView>(f, "dataGridView3").RowCount);
                 Ui.Run(() => Ui.Click(f, "buttonX4_Click"), w2 => true);
 
-                PrintDocument doc = Ui.Field<byd_print>(f, "dy").GetPrintDocument();
-                PreviewPrintController preview = new PreviewPrintController();
-                doc.PrintController = preview;
-                doc.Print();
-                PreviewPageInfo[] pages = preview.GetPreviewPageInfo();
-                Assert.Single(pages);
-                // Every table row is closed by a rule across the page: the party block (2), the
+                // One page, where every table row is closed by a rule across the page: the party block (2), the
                 // header (1), one per line (2), the last line, totals and footer (3), the closing block (3).
-                Assert.Equal(11, Rules(new Bitmap(pages[0].Image)));
+                Assert.Equal(11, PrintedRules(Ui.Field<byd_print>(f, "dy").GetPrintDocument()));
             }
         }
 
@@ -243,6 +237,7 @@ namespace Tests
             Assert.Equal(new[] { 5, 7 }, new[] { PrintedRules(cute.GetPrintDocument()), PrintedRules(byd.GetPrintDocument()) });
         }
 
+        /// <summary>Prints a document in preview and counts the rules of its one page.</summary>
         static int PrintedRules(PrintDocument doc)
         {
             PreviewPrintController preview = new PreviewPrintController();

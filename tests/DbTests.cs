@@ -99,7 +99,9 @@ namespace Tests
             Assert.Equal(new[] { 20, 3, 2 }, Class1.page_set(2, 20, count));
             Assert.Equal(new[] { 40, 3, 3 }, Class1.page_set(9, 20, count));
             Assert.Equal(new[] { 0, 3, 1 }, Class1.page_set(0, 20, count));
-            Assert.Equal(41, Class1.recorecount(count));
+            // More counts than the connection pool holds.
+            for (int i = 0; i < 200; i++)
+                Assert.Equal(41, Class1.recorecount(count));
         }
 
         [Fact]
@@ -113,6 +115,10 @@ namespace Tests
             var shown = Ui.Run(() => r = db_op.ExecuteSql("update no_such_table set n = 1"));
             Assert.Equal(0, r);
             Assert.Single(shown);
+            // The shared connection left open, then read through again.
+            db_op db = new db_op();
+            db.ExecuteSql("update dbt_exec set n = n + 1", false);
+            Assert.Equal(2, db.getMyDataSet("select n from dbt_exec").Tables[0].Rows.Count);
         }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Text;
 using System.Data.SqlClient;
+using System.Data.OleDb;
 using System.Windows.Forms;
 using System.Data;
 using System.Security.Cryptography;
@@ -28,13 +29,13 @@ namespace lei
             
             return sp_conn.get_conn();
         }
-        public static SqlConnection get_sconn()
+        public static OleDbConnection get_sconn()
         {
             string spath = System.Environment.SystemDirectory;
-            SqlConnection scon = null;
+            OleDbConnection scon = null;
             try
             {
-                scon = new SqlConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + spath + "/part.tmp;User ID='admin';Password=;Jet OLEDB:Database Password='YOUR_DB_PASSWORD'");
+                scon = new OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + spath + "/part.tmp;User ID='admin';Password=;Jet OLEDB:Database Password='YOUR_DB_PASSWORD'");
                 return scon;
             }
             catch
@@ -201,12 +202,14 @@ namespace lei
 
             SqlCommand countcmd = new SqlCommand(sql_c, con);
 
-            SqlDataReader countdr = countcmd.ExecuteReader();
-            if (countdr.Read())
+            using (SqlDataReader countdr = countcmd.ExecuteReader(CommandBehavior.CloseConnection))
             {
-                return int.Parse(countdr["co"].ToString());
+                if (countdr.Read())
+                {
+                    return int.Parse(countdr["co"].ToString());
+                }
+                else return 0;
             }
-            else return 0;
         }
         public static int[] page_set(int nowpage, int pagesize, string sql_count)
         {
@@ -361,7 +364,7 @@ namespace lei
                 string[] ver = null;
                 
                 XmlDocument xmlDoc = new XmlDocument();
-                xmlDoc.Load("http://www.dravivex.example/kj/update/sys.xml");
+                xmlDoc.Load("https://www.dravivex.example/kj/update/sys.xml");
                 XmlNode tempNode = xmlDoc.SelectSingleNode("/UpdateFiles/FileDescription");
                 if (tempNode != null)
                 {

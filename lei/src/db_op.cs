@@ -28,7 +28,7 @@ namespace lei
             command.CommandText = sql;
             DataSet ds = new DataSet();
             SqlDataAdapter ada = new SqlDataAdapter(command);
-            Connection.Open();
+            if (Connection.State != ConnectionState.Open) Connection.Open();
             ada.Fill(ds);
             command.Connection.Close();
             return ds;

@@ -237,13 +237,54 @@ namespace Tests
             Assert.Equal(new[] { 5, 7 }, new[] { PrintedRules(cute.GetPrintDocument()), PrintedRules(byd.GetPrintDocument()) });
         }
 
-        /// <summary>Prints a document in preview and counts the rules of its one page.</summary>
-        static int PrintedRules(PrintDocument doc)
+        [Fact]
+        public void Picture_mode_prints_a_hidden_column_neither_in_the_header_nor_in_the_rows()
+        {
+            DataGridView grid = new DataGridView { AllowUserToAddRows = false };
+            foreach (string c in new[] { "零件号", "picp", "名称" })
+                grid.Columns.Add(c, c);
+            grid.Columns["picp"].Visible = false;
+            grid.Rows.Add("P1", "st_pic.png", "针板");
+            // The row's picture, blank, where the printers read it.
+            string picture = Application.StartupPath + "\\st_pic.png";
+            using (Bitmap blank = new Bitmap(4, 4))
+            {
+                using (Graphics g = Graphics.FromImage(blank))
+                    g.Clear(Color.White);
+                blank.Save(picture);
+            }
+            try
+            {
+                // The widest rule, the table's width, with pictures off and on.
+                var widths = new[] { false, true }.Select(pictures =>
+                {
+                    cutePrinter cute = new cutePrinter(grid, "零件", 16) { Ispic = pictures };
+                    byd_print byd = new byd_print(grid, "零件", 16) { Ispic = pictures };
+                    Ui.Run(() => cute.Print(), f => true);
+                    Ui.Run(() => byd.Print(), f => true);
+                    return new[] { Runs(PrintedPage(cute.GetPrintDocument())).Max(), Runs(PrintedPage(byd.GetPrintDocument())).Max() };
+                }).ToArray();
+                Assert.Equal(widths[0], widths[1]);
+            }
+            finally
+            {
+                System.IO.File.Delete(picture);
+            }
+        }
+
+        /// <summary>Prints a document in preview and gives its one page.</summary>
+        static Bitmap PrintedPage(PrintDocument doc)
         {
             PreviewPrintController preview = new PreviewPrintController();
             doc.PrintController = preview;
             doc.Print();
-            return Rules(new Bitmap(Assert.Single(preview.GetPreviewPageInfo()).Image));
+            return new Bitmap(Assert.Single(preview.GetPreviewPageInfo()).Image);
+        }
+
+        /// <summary>Prints a document in preview and counts the rules of its one page.</summary>
+        static int PrintedRules(PrintDocument doc)
+        {
+            return Rules(PrintedPage(doc));
         }
 
         /// <summary>Horizontal rules on a page: rows with a dark run longer than 300 pixels.</summary>
@@ -251,19 +292,29 @@ namespace Tests
         {
             int rules = 0;
             bool last = false;
-            for (int y = 0; y < page.Height; y++)
+            foreach (int best in Runs(page))
             {
-                int run = 0, best = 0;
-                for (int x = 0; x < page.Width; x++)
-                {
-                    run = page.GetPixel(x, y).GetBrightness() < 0.5 ? run + 1 : 0;
-                    best = Math.Max(best, run);
-                }
                 bool rule = best > 300;
                 if (rule && !last) rules++;
                 last = rule;
             }
             return rules;
+        }
+
+        /// <summary>The longest dark run in each row of pixels on a page.</summary>
+        static int[] Runs(Bitmap page)
+        {
+            int[] runs = new int[page.Height];
+            for (int y = 0; y < page.Height; y++)
+            {
+                int run = 0;
+                for (int x = 0; x < page.Width; x++)
+                {
+                    run = page.GetPixel(x, y).GetBrightness() < 0.5 ? run + 1 : 0;
+                    runs[y] = Math.Max(runs[y], run);
+                }
+            }
+            return runs;
         }
 
         [Fact]

@@ -348,16 +348,15 @@ BindingSource bindingSource1 = new BindingSource();
             cellX = leftMargin;
 
 
-            // nonChangeDis adds up the widths of the printed columns. When pictures are off,
-            // hidden columns are counted in displayCount and left out. In picture mode every
-            // column is counted.
+            // nonChangeDis adds up the widths of the printed columns. Hidden columns are counted
+            // in displayCount and left out.
             int nonChangeDis = 0;//除去列宽设置为0的列以后的总宽度
             int displayCount = 0;//列宽设置为0的列的总数
             
             #region
             for (int i  = 0; i  < dataGrid.Columns.Count;i++ )
             {
-                if (!Ispic)
+                if (!Ispic || !dataGrid.Columns[i].Visible)
                 {
                     if (dataGrid.Columns[i].Visible == false)
                     {
@@ -491,7 +490,7 @@ new Point(leftMargin + 510, currentY - 2 * rowGap), e.Graphics);
                 // and the grouping below are therefore indexed by printed column, not by grid
                 // column, so hidden columns with a positive width still use up an entry.
                 upLineHeaderIndexSetting++;
-                if (!Ispic && !dataGrid.Columns[i].Visible)
+                if (!dataGrid.Columns[i].Visible)
                     continue;
 
                 if (header == null || upLineHeaderIndexSetting >= header.Length || header[upLineHeaderIndexSetting] == "")
@@ -594,8 +593,7 @@ new Point(leftMargin + 510, currentY - 2 * rowGap), e.Graphics);
                     }
                     else
                     {
-                        // Columns hidden in the grid are skipped on every header path when
-                        // pictures are off.
+                        // Columns hidden in the grid are skipped on every header path.
                         if (!Ispic && !dataGrid.Columns[i].Visible)
                                continue;
                         

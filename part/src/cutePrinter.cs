@@ -315,12 +315,12 @@ namespace 针车进销存网络版
 
             #region 解决一个表格如果用Visible=False隐藏列的话，计算宽度的时候就会出现，影响打印
             // dgwidth is the table width used for the party block lines. Hidden columns are left
-            // out unless Ispic is set, in which case every column's width is counted.
+            // out.
             int dgwidth = 0;
             int hidecount = 0;
             for (int i = 0; i < dataGrid.Columns.Count; i++)
             {
-                if (Ispic == false)
+                if (Ispic == false || dataGrid.Columns[i].Visible == false)
                 {
                     if (dataGrid.Columns[i].Visible == false)
                     {
@@ -472,7 +472,7 @@ namespace 针车进销存网络版
                 if (tempWidth > 0)
                 {
                     tw++;
-                    if (Ispic == false && dataGrid.Columns[i].Visible == false)
+                    if (dataGrid.Columns[i].Visible == false)
                         continue;
                     colName = dataGrid.Columns[i].HeaderText;
                     if (header != null && header[tw] != "")
@@ -568,8 +568,7 @@ namespace 针车进销存网络版
                                 if (dataGrid.Columns[i].Visible == false)
                                 {
                                     // A hidden column is skipped without advancing startX on
-                                    // every header path when pictures are off. With Ispic on,
-                                    // hidden columns still get a header cell.
+                                    // every header path.
                                     continue;
                                 }
                             }

@@ -285,15 +285,15 @@ namespace 针车进销存网络版
         #endregion
         private void pictureBox8_Click(object sender, EventArgs e)
         {
-            if (lei.zhuce.re_ok == 3) { new Kucun().ShowDialog(); }
+            if (lei.zhuce.re_ok == 3) { if (login.kcgl == 1) new Kucun().ShowDialog(); else MessageBox.Show("没有权限"); }
         }
         private void pictureBox10_Click(object sender, EventArgs e)
         {
-            if (lei.zhuce.re_ok == 3) { new Kucun().ShowDialog(); }
+            if (lei.zhuce.re_ok == 3) { if (login.kcgl == 1) new Kucun().ShowDialog(); else MessageBox.Show("没有权限"); }
         }
         private void pictureBox11_Click(object sender, EventArgs e)
         {
-            if (lei.zhuce.re_ok == 3) { new Kucun().ShowDialog(); }
+            if (lei.zhuce.re_ok == 3) { if (login.kcgl == 1) new Kucun().ShowDialog(); else MessageBox.Show("没有权限"); }
         }
         #region 登录窗口
         private void 在线升级ToolStripMenuItem_Click(object sender, EventArgs e)

@@ -767,8 +767,8 @@ namespace 针车进销存网络版
         {
             if (lei.zhuce.re_ok == 3)
             {
-                // Kucun is opened here under kcbd. pictureBox7 opens the same form under kcgl,
-                // buttonX22 under tjbb, and pictureBox9 with no user flag.
+                // Kucun is opened here under kcbd. pictureBox7 to pictureBox11 open the same form
+                // under kcgl, and buttonX22 under tjbb.
                 if (login.kcbd == 1)
                     new Kucun().ShowDialog();
                 else
@@ -780,10 +780,12 @@ namespace 针车进销存网络版
 
         private void pictureBox9_Click(object sender, EventArgs e)
         {
-            // Registered copies get Kucun with no permission check. Unregistered copies get no
-            // message at all.
+            // Unregistered copies get no message at all.
             if (lei.zhuce.re_ok == 3)
-                new Kucun().ShowDialog();
+                if (login.kcgl == 1)
+                    new Kucun().ShowDialog();
+                else
+                    MessageBox.Show("没有权限");
         }
 
         private void buttonX30_Click(object sender, EventArgs e)
